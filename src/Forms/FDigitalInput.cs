@@ -1,0 +1,254 @@
+using System;
+using System.Drawing;
+using System.Windows.Forms;
+using Echelon.LNS.Interop;
+
+namespace FT6DOP4DI_XP.DevicePlugIn.Forms
+{
+  public partial class FDigitalInput : FTemplate
+  {
+    #region Private Fields
+
+    private LcaNetworkVariable user_nv = null;
+
+    #endregion
+
+    #region Public Method
+
+    public FDigitalInput(
+      MainForm mf)
+    {
+      InitializeComponent();
+
+      m_Parent = mf;
+
+      // traduzione della pagina
+      Translate();
+
+      cbUserIndex.Properties.Items.Clear();
+
+      // Fills the combo with the four DI objects in index order; EditValueChanged relies on item i
+      // being DI[i].
+      for (int i = 0; i < 4; i++)
+      {
+        LcaLonMarkObject lf = (LcaLonMarkObject)(((LcaInterface)((LcaAppDevice)m_Parent.m_device).Interface).LonMarkObjects).ItemByProgrammaticName(String.Format("{0}[{1}]", "DI", i));
+
+        cbUserIndex.Properties.Items.Add(lf.Name);
+      }
+    }
+
+    #endregion
+
+    #region Private Method
+
+    /// <summary>
+    /// Shared handler for the general and output-variable controls; it rewrites every field of this
+    /// input's config on each change, not just the edited one.
+    /// </summary>
+    private void EditValueChanged(object sender, EventArgs e)
+    {
+      // if in init mode, do not process the event and return
+      if (m_Init == false)
+      {
+        m_Parent.cpDIConfig[m_id].DIType = Utility.GetComboBoxFunction(cbDIType);
+
+        // The delay spin edits step by 0.1 up to 6553.5 (65535 at one decimal place), so the
+        // values may carry a fraction.
+        m_Parent.cpDIConfig[m_id].OnDelay = seOnDelay.Value;
+        m_Parent.cpDIConfig[m_id].OffDelay = seOffDelay.Value;
+
+        // Each sub-setting is read into a local, edited, then assigned back; keep the assignment
+        // after the edits or the change is lost.
+        UCPTdiConfig.WorkTime wt = m_Parent.cpDIConfig[m_id].InsideWT;
+        wt.DisableOnDelay = ceInsideWT_OnDelay.Checked;
+        wt.DisableOffDelay = ceInsideWT_OffDelay.Checked;
+        wt.DisableSwitch = ceInsideWT_Switch.Checked;
+        wt.DisableUser = ceInsideWT_User.Checked;
+        m_Parent.cpDIConfig[m_id].InsideWT = wt;
+        wt = m_Parent.cpDIConfig[m_id].OutsideWT;
+        wt.DisableOnDelay = ceOutsideWT_OnDelay.Checked;
+        wt.DisableOffDelay = ceOutsideWT_OffDelay.Checked;
+        wt.DisableSwitch = ceOutsideWT_Switch.Checked;
+        wt.DisableUser = ceOutsideWT_User.Checked;
+        m_Parent.cpDIConfig[m_id].OutsideWT = wt;
+
+        UCPTdiConfig.SwitchOut so = m_Parent.cpDIConfig[m_id].SwitchOutput;
+        so.Function = Utility.GetComboBoxFunction(cbFunction_Switch);
+        m_Parent.cpDIConfig[m_id].SwitchOutput = so;
+
+        UCPTdiConfig.UserOut uo = m_Parent.cpDIConfig[m_id].UserOutput;
+        uo.Function = Utility.GetComboBoxFunction(cbFunction_User);
+        // The combo lists DI[0]..DI[3] in order, so its index is the object index; choosing this
+        // input's own object stores 255.
+        if (cbUserIndex.SelectedIndex == m_id)
+        {
+          uo.Index = 255; // non utilizzata
+        }
+        else
+        {
+          uo.Index = (byte)cbUserIndex.SelectedIndex;
+        }
+        m_Parent.cpDIConfig[m_id].UserOutput = uo;
+
+        m_Parent.cpDIValueMaxSendT[m_id].Value = seValueMaxSendT.Value;
+        m_Parent.cpDIUserMaxSendT[m_id].Value = seUserMaxSendT.Value;
+      }
+
+      // aggiorna immagine in base al tipo di contatto
+      if (m_Parent.cpDIConfig[m_id].DIType == (byte)UCPTdiConfig.DI_Type.NormallyOpen)
+      {
+        peDIOn.Image = global::FT6DOP4DI_XP.DevicePlugIn.Properties.Resources.DI_ON;
+        peDIOff.Image = global::FT6DOP4DI_XP.DevicePlugIn.Properties.Resources.DI_OFF;
+      }
+      else if (m_Parent.cpDIConfig[m_id].DIType == (byte)UCPTdiConfig.DI_Type.NormallyClosed)
+      {
+        peDIOn.Image = global::FT6DOP4DI_XP.DevicePlugIn.Properties.Resources.DI_OFF;
+        peDIOff.Image = global::FT6DOP4DI_XP.DevicePlugIn.Properties.Resources.DI_ON;
+      }
+      else
+      {
+        peDIOn.Image = global::FT6DOP4DI_XP.DevicePlugIn.Properties.Resources.di_unused;
+        peDIOff.Image = global::FT6DOP4DI_XP.DevicePlugIn.Properties.Resources.di_unused;
+      }
+    }
+
+    private void MsgEditValueChanged(object sender, EventArgs e)
+    {
+      // if in init mode, do not process the event and return
+      if (m_Init == false)
+      {
+        UCPTdiConfig.MsgOut msg = m_Parent.cpDIConfig[m_id].MsgOutput;
+        msg.MsgTag = Utility.GetComboBox(cbMsgTag);
+        msg.EnableMsgOn = ceEnableMsg_On.Checked;
+        msg.EnableMsgOff = ceEnableMsg_Off.Checked;
+        msg.MaxSendTime = seMsgMaxSendT.Value;
+        m_Parent.cpDIConfig[m_id].MsgOutput = msg;
+
+        UCPTdiConfig.WorkTime wt = m_Parent.cpDIConfig[m_id].InsideWT;
+        wt.DisableMsg = ceInsideWT_Msg.Checked;
+        m_Parent.cpDIConfig[m_id].InsideWT = wt;
+        wt = m_Parent.cpDIConfig[m_id].OutsideWT;
+        wt.DisableMsg = ceOutsideWT_Msg.Checked;
+        m_Parent.cpDIConfig[m_id].OutsideWT = wt;
+
+        // The casts fit because the spin edits limit code to 1..47, type to 0..255 and the
+        // selector to 0..65535.
+        m_Parent.cpDIMsgOn[m_id].MsgCode = (byte)seMsgOnCode.Value;
+        m_Parent.cpDIMsgOff[m_id].MsgCode = (byte)seMsgOffCode.Value;
+        m_Parent.cpDIMsgOn[m_id].MsgType = (byte)seMsgOnType.Value;
+        m_Parent.cpDIMsgOff[m_id].MsgType = (byte)seMsgOffType.Value;
+        m_Parent.cpDIMsgOn[m_id].ObjSelector = (int)seMsgOnObjSelector.Value;
+        m_Parent.cpDIMsgOff[m_id].ObjSelector = (int)seMsgOffObjSelector.Value;
+
+        int i;
+        // Each group box holds four dash-separated bytes, each 0..255 by its edit mask.
+        for (i = 0; i < 4; ++i)
+        {
+          m_Parent.cpDIMsgOn[m_id].SetMsgGroup(i, Utility.GetByteFromText(teMsgOnGroup, i, '-'));
+          m_Parent.cpDIMsgOff[m_id].SetMsgGroup(i, Utility.GetByteFromText(teMsgOffGroup, i, '-'));
+        }
+
+        // The eight data bytes span two boxes of four: indices 0..3 come from Data1, 4..7 from
+        // Data2 at i - half, so byte 5 is the second field of Data2.
+        int length = 8;
+        int half = length >> 1;
+        for (i = 0; i < length; ++i)
+        {
+          if (i < half)
+          {
+            m_Parent.cpDIMsgOn[m_id].SetMsgData(i, Utility.GetByteFromText(teMsgOnData1, i, '-'));
+            m_Parent.cpDIMsgOff[m_id].SetMsgData(i, Utility.GetByteFromText(teMsgOffData1, i, '-'));
+          }
+          else
+          {
+            m_Parent.cpDIMsgOn[m_id].SetMsgData(i, Utility.GetByteFromText(teMsgOnData2, i - half, '-'));
+            m_Parent.cpDIMsgOff[m_id].SetMsgData(i, Utility.GetByteFromText(teMsgOffData2, i - half, '-'));
+          }
+        }
+      }
+
+      // Runs even in init mode so the message groups' enabled state follows the loaded checkboxes.
+      gcMsg_On.Enabled = ceEnableMsg_On.Checked;
+      gcMsg_Off.Enabled = ceEnableMsg_Off.Checked;
+    }
+
+    // switch
+    private void editSwitchOn_Click(object sender, EventArgs e)
+    {
+      UCPTdiConfig.SwitchOut so = m_Parent.cpDIConfig[m_id].SwitchOutput;
+
+      // The switch value is edited as a 2-byte point of type 95.
+      FDPEditor dp = new FDPEditor(95, 2, so.OnValue);
+
+      if (dp.ShowDialog() == DialogResult.OK)
+      {
+        // A fresh buffer is handed to the editor only after OK, so a cancelled dialog leaves the
+        // stored value untouched.
+        so.OnValue = new byte[2];
+        dp.GetNewDPValue(ref so.OnValue);
+
+        m_Parent.cpDIConfig[m_id].SwitchOutput = so;
+
+        // The text is rebuilt from the stored config, so it shows what was saved, not the dialog's
+        // copy.
+        editSwitchOn.Text = FDPEditor.FormatSNVT(95, 2, m_Parent.cpDIConfig[m_id].SwitchOutput.OnValue);
+      }
+    }
+
+    private void editSwitchOff_Click(object sender, EventArgs e)
+    {
+      UCPTdiConfig.SwitchOut so = m_Parent.cpDIConfig[m_id].SwitchOutput;
+
+      FDPEditor dp = new FDPEditor(95, 2, so.OffValue);
+
+      if (dp.ShowDialog() == DialogResult.OK)
+      {
+        so.OffValue = new byte[2];
+        dp.GetNewDPValue(ref so.OffValue);
+
+        m_Parent.cpDIConfig[m_id].SwitchOutput = so;
+
+        editSwitchOff.Text = FDPEditor.FormatSNVT(95, 2, m_Parent.cpDIConfig[m_id].SwitchOutput.OffValue);
+      }
+    }
+
+    // user
+    private void editUserOn_Click(object sender, EventArgs e)
+    {
+      // The user output's type and length come from user_nv, while its stored values use a 4-byte
+      // buffer.
+      UCPTdiConfig.UserOut uo = m_Parent.cpDIConfig[m_id].UserOutput;
+
+      FDPEditor dp = new FDPEditor(user_nv.SnvtId, user_nv.Length, uo.OnValue);
+
+      if (dp.ShowDialog() == DialogResult.OK)
+      {
+        uo.OnValue = new byte[4];
+        dp.GetNewDPValue(ref uo.OnValue);
+
+        m_Parent.cpDIConfig[m_id].UserOutput = uo;
+
+        editUserOn.Text = FDPEditor.FormatSNVT(user_nv.SnvtId, user_nv.Length, m_Parent.cpDIConfig[m_id].UserOutput.OnValue);
+      }
+    }
+
+    private void editUserOff_Click(object sender, EventArgs e)
+    {
+      UCPTdiConfig.UserOut uo = m_Parent.cpDIConfig[m_id].UserOutput;
+
+      FDPEditor dp = new FDPEditor(user_nv.SnvtId, user_nv.Length, uo.OffValue);
+
+      if (dp.ShowDialog() == DialogResult.OK)
+      {
+        uo.OffValue = new byte[4];
+        dp.GetNewDPValue(ref uo.OffValue);
+
+        m_Parent.cpDIConfig[m_id].UserOutput = uo;
+
+        editUserOff.Text = FDPEditor.FormatSNVT(user_nv.SnvtId, user_nv.Length, m_Parent.cpDIConfig[m_id].UserOutput.OffValue);
+      }
+    }
+
+    #endregion
+  }
+}
