@@ -179,6 +179,15 @@ namespace FT6DOP4DI_XP.DevicePlugIn
 
         byte m_MajorVer;
         byte m_MinorVer;
+
+        /// <summary>
+        /// Binds SCPTdevMajVer (165) and SCPTdevMinVer (166) of the node object; Load reads them.
+        /// </summary>
+        public SCPTVersion(LcaSystem system, LcaLonMarkObject node)
+        {
+            m_dp_MajorVer = CP.FindDataPoint(node.ConfigProperties, node.ProgrammaticName, 165, 0);
+            m_dp_MinorVer = CP.FindDataPoint(node.ConfigProperties, node.ProgrammaticName, 166, 0);
+        }
         
         /// <summary>
         /// Each version part is read from the formatted text of its data point. Convert.ToByte

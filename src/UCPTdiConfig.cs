@@ -12,6 +12,11 @@ namespace FT6DOP4DI_XP.DevicePlugIn
         public const int USER_SIZE = 4;         // User NumData
         public const int SWITCH_SIZE = 2;       // Switch NumData
 
+        /// <summary>
+        /// Contact type stored in DIType, in the order of the page's combo.
+        /// </summary>
+        public enum DI_Type { NormallyOpen = 0, NormallyClosed = 1 }
+
         //data item
         private byte m_DIType;                  // di_type
         private decimal m_OnDelay;              // on_delay

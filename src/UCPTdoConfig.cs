@@ -223,8 +223,8 @@ namespace FT6DOP4DI_XP.DevicePlugIn
             {
                 if (m_OnDelay != value)
                 {
-                    if (value > 65535)
-                        m_OnDelay = 65535;
+                    if (value > (decimal)6553.5)
+                        m_OnDelay = (decimal)6553.5;
                     else if (value < 0)
                         m_OnDelay = 0;
                     else
@@ -243,8 +243,8 @@ namespace FT6DOP4DI_XP.DevicePlugIn
             {
                 if (m_OffDelay != value)
                 {
-                    if (value > 65535)
-                        m_OffDelay = 65535;
+                    if (value > (decimal)6553.5)
+                        m_OffDelay = (decimal)6553.5;
                     else if (value < 0)
                         m_OffDelay = 0;
                     else
@@ -263,8 +263,8 @@ namespace FT6DOP4DI_XP.DevicePlugIn
             {
                 if (m_AutoOffDelay != value)
                 {
-                    if (value > 65535)
-                        m_AutoOffDelay = 65535;
+                    if (value > (decimal)6553.5)
+                        m_AutoOffDelay = (decimal)6553.5;
                     else if (value < 0)
                         m_AutoOffDelay = 0;
                     else

@@ -336,8 +336,8 @@ namespace FT6DOP4DI_XP.DevicePlugIn
           set { 
               if (m_OnDelay != value)
               {
-                  if (value > (decimal)65535)
-                      m_OnDelay = (decimal)65535;
+                  if (value > (decimal)6553.5)
+                      m_OnDelay = (decimal)6553.5;
                   else if (value < (decimal)0)
                       m_OnDelay = (decimal)0;
                   else
@@ -354,8 +354,8 @@ namespace FT6DOP4DI_XP.DevicePlugIn
           set { 
               if (m_OffDelay != value)
               {
-                  if (value > (decimal)65535)
-                      m_OffDelay = (decimal)65535;
+                  if (value > (decimal)6553.5)
+                      m_OffDelay = (decimal)6553.5;
                   else if (value < (decimal)0)
                       m_OffDelay = (decimal)0;
                   else

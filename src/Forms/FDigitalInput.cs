@@ -37,6 +37,72 @@ namespace FT6DOP4DI_XP.DevicePlugIn.Forms
       }
     }
 
+    /// <summary>
+    /// Fills every control from the parameter objects of input id; m_Init stays true for the whole
+    /// load so that the change handlers write nothing back.
+    /// </summary>
+    public override void InitControls(int id)
+    {
+      m_id = id;
+      m_Init = true;
+
+      UCPTdiConfig cfg = m_Parent.cpDIConfig[m_id];
+      Utility.InitComboBoxFunction(cfg.DIType, ref cbDIType);
+      seOnDelay.Value = cfg.OnDelay;
+      seOffDelay.Value = cfg.OffDelay;
+      ceInsideWT_OnDelay.Checked = cfg.InsideWT.DisableOnDelay;
+      ceInsideWT_OffDelay.Checked = cfg.InsideWT.DisableOffDelay;
+      ceInsideWT_Switch.Checked = cfg.InsideWT.DisableSwitch;
+      ceInsideWT_User.Checked = cfg.InsideWT.DisableUser;
+      ceInsideWT_Msg.Checked = cfg.InsideWT.DisableMsg;
+      ceOutsideWT_OnDelay.Checked = cfg.OutsideWT.DisableOnDelay;
+      ceOutsideWT_OffDelay.Checked = cfg.OutsideWT.DisableOffDelay;
+      ceOutsideWT_Switch.Checked = cfg.OutsideWT.DisableSwitch;
+      ceOutsideWT_User.Checked = cfg.OutsideWT.DisableUser;
+      ceOutsideWT_Msg.Checked = cfg.OutsideWT.DisableMsg;
+
+      // switch
+      Utility.InitComboBoxFunction(cfg.SwitchOutput.Function, ref cbFunction_Switch);
+      editSwitchOn.Text = FDPEditor.FormatSNVT(95, 2, cfg.SwitchOutput.OnValue);
+      editSwitchOff.Text = FDPEditor.FormatSNVT(95, 2, cfg.SwitchOutput.OffValue);
+      seValueMaxSendT.Value = m_Parent.cpDIValueMaxSendT[m_id].Value;
+
+      // user: index 255 stands for this input's own object, whose variable then gives the type
+      int index = cfg.UserOutput.Index == 255 ? m_id : cfg.UserOutput.Index;
+      user_nv = ((LcaInterface)((LcaAppDevice)m_Parent.m_device).Interface).LonMarkObjects.ItemByProgrammaticName(String.Format("DI[{0}]", index)).NetworkVariables.ItemByProgrammaticName("nvoDiUserValue");
+      cbUserIndex.SelectedIndex = index;
+      Utility.InitComboBoxFunction(cfg.UserOutput.Function, ref cbFunction_User);
+      editUserOn.Text = FDPEditor.FormatSNVT(user_nv.SnvtId, user_nv.Length, cfg.UserOutput.OnValue);
+      editUserOff.Text = FDPEditor.FormatSNVT(user_nv.SnvtId, user_nv.Length, cfg.UserOutput.OffValue);
+      seUserMaxSendT.Value = m_Parent.cpDIUserMaxSendT[m_id].Value;
+
+      // messages: groups and data show as "a-b-c-d", the form the handler splits on '-'
+      cbMsgTag.SelectedIndex = cfg.MsgOutput.MsgTag;
+      ceEnableMsg_On.Checked = cfg.MsgOutput.EnableMsgOn;
+      ceEnableMsg_Off.Checked = cfg.MsgOutput.EnableMsgOff;
+      seMsgMaxSendT.Value = cfg.MsgOutput.MaxSendTime;
+      UCPTmsg on = m_Parent.cpDIMsgOn[m_id];
+      UCPTmsg off = m_Parent.cpDIMsgOff[m_id];
+      seMsgOnCode.Value = on.MsgCode;
+      seMsgOffCode.Value = off.MsgCode;
+      seMsgOnType.Value = on.MsgType;
+      seMsgOffType.Value = off.MsgType;
+      seMsgOnObjSelector.Value = on.ObjSelector;
+      seMsgOffObjSelector.Value = off.ObjSelector;
+      teMsgOnGroup.EditValue = String.Format("{0}-{1}-{2}-{3}", on.GetMsgGroup(0), on.GetMsgGroup(1), on.GetMsgGroup(2), on.GetMsgGroup(3));
+      teMsgOffGroup.EditValue = String.Format("{0}-{1}-{2}-{3}", off.GetMsgGroup(0), off.GetMsgGroup(1), off.GetMsgGroup(2), off.GetMsgGroup(3));
+      teMsgOnData1.EditValue = String.Format("{0}-{1}-{2}-{3}", on.GetMsgData(0), on.GetMsgData(1), on.GetMsgData(2), on.GetMsgData(3));
+      teMsgOnData2.EditValue = String.Format("{0}-{1}-{2}-{3}", on.GetMsgData(4), on.GetMsgData(5), on.GetMsgData(6), on.GetMsgData(7));
+      teMsgOffData1.EditValue = String.Format("{0}-{1}-{2}-{3}", off.GetMsgData(0), off.GetMsgData(1), off.GetMsgData(2), off.GetMsgData(3));
+      teMsgOffData2.EditValue = String.Format("{0}-{1}-{2}-{3}", off.GetMsgData(4), off.GetMsgData(5), off.GetMsgData(6), off.GetMsgData(7));
+
+      // in init mode the handlers only set the contact pictures and the message groups' state
+      EditValueChanged(this, EventArgs.Empty);
+      MsgEditValueChanged(this, EventArgs.Empty);
+
+      m_Init = false;
+    }
+
     #endregion
 
     #region Private Method

@@ -41,7 +41,7 @@ namespace FT6DOP4DI_XP.DevicePlugIn.Forms
             // 
             // doSceneBindingSource
             // 
-            this.doSceneBindingSource.DataSource = typeof(FT6DOP4DI_XP.DevicePlugIn.Device.DOScene);
+            this.doSceneBindingSource.DataSource = typeof(FT6DOP4DI_XP.DevicePlugIn.Forms.DOScene);
             // 
             // imageGroupState
             // 
