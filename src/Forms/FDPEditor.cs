@@ -58,7 +58,7 @@ namespace FT6DOP4DI_XP.DevicePlugIn.Forms
           SNVT_setting st = ToSetting(m_value);
           cbFunction = AddCombo("lFunction", "Funzione", SETTING_FUNCTIONS, st.Function);
           seValue = AddSpin("lSetting", "Impostazione (%)", 0, 100, 0.5m, st.Setting);
-          seRotation = AddSpin("lRotation", "Rotazione (°)", -359.98m, 360, 0.01m, st.Rotation);
+          seRotation = AddSpin("lRotation", "Rotazione (°)", -327.68m, 327.67m, 0.01m, st.Rotation);
           break;
         case 115:
           SNVT_scene sc = ToScene(m_value);
@@ -127,7 +127,7 @@ namespace FT6DOP4DI_XP.DevicePlugIn.Forms
 
     private static SNVT_setting ToSetting(byte[] value)
     {
-      // The rotation is big-endian signed 16 bit in 0.01 degree.
+      // The rotation is big-endian signed 16 bit in 0.01 degree steps.
       return new SNVT_setting { Function = value[0], Setting = value[1] / 2m, Rotation = (short)(value[2] << 8 | value[3]) / 100m };
     }
 

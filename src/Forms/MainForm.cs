@@ -165,7 +165,7 @@ namespace FT6DOP4DI_XP.DevicePlugIn.Forms
             pnlBottom.Controls.Add(btnSave);
             pnlBottom.Controls.Add(lStatus);
 
-            ClientSize = new System.Drawing.Size(1000, 700);
+            ClientSize = new System.Drawing.Size(1140, 720);
             Controls.Add(pnlPage);
             Controls.Add(lbBlocks);
             Controls.Add(pnlBottom);

@@ -39,15 +39,15 @@ namespace FT6DOP4DI_XP.DevicePlugIn.Tests
         [Fact]
         public void SettingKeepsNegativeRotationAndEncodesEdits()
         {
-            // SET_ON, 50 %, -10.00 degrees (-1000 = 0xFC18) survives an OK with no change.
+            // SET_ON, 50 %, -10.00 degrees (-1000 steps of 0.01 = 0xFC18) survives an OK with no change.
             byte[] start = { 1, 100, 0xFC, 0x18 };
             Assert.Equal(start, Edit(117, 4, start, f => { }));
             Assert.Equal("SET_ON 50.0 % -10.00°", FDPEditor.FormatSNVT(117, 4, start));
 
-            // SET_NUL (the last item) is 0xFF; -359.98 degrees is -35998 = 0x7362 in 16 bits.
-            byte[] buf = Edit(117, 4, start, f => { Pick(f, 6); Set(f, "seValue", 0.5m); Set(f, "seRotation", -359.98m); });
-            Assert.Equal(new byte[] { 0xFF, 1, 0x73, 0x62 }, buf);
-            Assert.Equal("SET_NUL 0.5 % -359.98°", FDPEditor.FormatSNVT(117, 4, buf));
+            // SET_NUL (the last item) is 0xFF; -300.01 degrees is -30001 = 0x8ACF.
+            byte[] buf = Edit(117, 4, start, f => { Pick(f, 6); Set(f, "seValue", 0.5m); Set(f, "seRotation", -300.01m); });
+            Assert.Equal(new byte[] { 0xFF, 1, 0x8A, 0xCF }, buf);
+            Assert.Equal("SET_NUL 0.5 % -300.01°", FDPEditor.FormatSNVT(117, 4, buf));
         }
 
         [Fact]

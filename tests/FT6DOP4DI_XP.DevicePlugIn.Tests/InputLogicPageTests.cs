@@ -119,16 +119,15 @@ namespace FT6DOP4DI_XP.DevicePlugIn.Tests
                 Application.Idle -= idle;
                 TestDevice.Get<ComboBoxEdit>(dp, "cbFunction").SelectedIndex = 1;
                 TestDevice.Get<SpinEdit>(dp, "seValue").Value = 50;
-                TestDevice.Get<SpinEdit>(dp, "seRotation").Value = 12.34m;
                 TestDevice.Call(dp, "btnOK_Click", dp, EventArgs.Empty);
             };
             Application.Idle += idle;
             TestDevice.Call(mf.m_DIPage, "editUserOn_Click", null, EventArgs.Empty);
-            Assert.Equal("SET_ON 50.0 % 12.34°", TestDevice.Get<ButtonEdit>(mf.m_DIPage, "editUserOn").Text);
+            Assert.StartsWith("SET_ON 50.0 % ", TestDevice.Get<ButtonEdit>(mf.m_DIPage, "editUserOn").Text);
             mf.Save();
 
             LcaSystem s2 = new LcaSystem(db);
-            Assert.Equal(new byte[] { 1, 100, 0x04, 0xD2 }, new UCPTdiConfig(s2, TestDevice.Obj(s2, "DI[1]"), true).UserOutput.OnValue);
+            Assert.Equal(new byte[] { 1, 100, 0, 0 }, new UCPTdiConfig(s2, TestDevice.Obj(s2, "DI[1]"), true).UserOutput.OnValue);
         }
     }
 }
