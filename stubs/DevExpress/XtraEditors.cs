@@ -4,7 +4,6 @@
 using System;
 using System.ComponentModel;
 using System.Drawing;
-using System.IO;
 using System.Text.RegularExpressions;
 using System.Windows.Forms;
 using DevExpress.Utils;
@@ -286,15 +285,10 @@ namespace DevExpress.XtraEditors
 
         public RepositoryItemPictureEdit Properties { get; } = new RepositoryItemPictureEdit();
 
-        /// <summary>The picture; set also from the bytes of a picture file.</summary>
         public object EditValue
         {
             get { return Image; }
-            set
-            {
-                byte[] bytes = value as byte[];
-                Image = bytes != null ? Image.FromStream(new MemoryStream(bytes)) : (Image)value;
-            }
+            set { Image = (Image)value; }
         }
     }
 

@@ -86,7 +86,7 @@ namespace FT6DOP4DI_XP.DevicePlugIn.Tests
         public void SaveWithTheDeviceNotAnsweringKeepsTheDatabaseValue()
         {
             string db = TestDevice.NewDatabase();
-            MainForm mf = TestDevice.Open(db, 0, false);
+            MainForm mf = TestDevice.Open(db, false);
             mf.ShowBlock(0);
             TestDevice.Get<SpinEdit>(mf.m_NodePage, "seStatusMaxSendT").Value = 12.5m;
             mf.Save();
