@@ -47,6 +47,9 @@ namespace FT6DOP4DI_XP.DevicePlugIn.Forms
       m_Init = true;
 
       UCPTdiConfig cfg = m_Parent.cpDIConfig[m_id];
+      // user: index 255 stands for this input's own object; the combo is set first, as the handler
+      // takes the user variable from it
+      cbUserIndex.SelectedIndex = cfg.UserOutput.Index == 255 ? m_id : cfg.UserOutput.Index;
       Utility.InitComboBoxFunction(cfg.DIType, ref cbDIType);
       seOnDelay.Value = cfg.OnDelay;
       seOffDelay.Value = cfg.OffDelay;
@@ -67,13 +70,7 @@ namespace FT6DOP4DI_XP.DevicePlugIn.Forms
       editSwitchOff.Text = FDPEditor.FormatSNVT(95, 2, cfg.SwitchOutput.OffValue);
       seValueMaxSendT.Value = m_Parent.cpDIValueMaxSendT[m_id].Value;
 
-      // user: index 255 stands for this input's own object, whose variable then gives the type
-      int index = cfg.UserOutput.Index == 255 ? m_id : cfg.UserOutput.Index;
-      user_nv = ((LcaInterface)((LcaAppDevice)m_Parent.m_device).Interface).LonMarkObjects.ItemByProgrammaticName(String.Format("DI[{0}]", index)).NetworkVariables.ItemByProgrammaticName("nvoDiUserValue");
-      cbUserIndex.SelectedIndex = index;
       Utility.InitComboBoxFunction(cfg.UserOutput.Function, ref cbFunction_User);
-      editUserOn.Text = FDPEditor.FormatSNVT(user_nv.SnvtId, user_nv.Length, cfg.UserOutput.OnValue);
-      editUserOff.Text = FDPEditor.FormatSNVT(user_nv.SnvtId, user_nv.Length, cfg.UserOutput.OffValue);
       seUserMaxSendT.Value = m_Parent.cpDIUserMaxSendT[m_id].Value;
 
       // messages: groups and data show as "a-b-c-d", the form the handler splits on '-'
@@ -159,6 +156,11 @@ namespace FT6DOP4DI_XP.DevicePlugIn.Forms
         m_Parent.cpDIValueMaxSendT[m_id].Value = seValueMaxSendT.Value;
         m_Parent.cpDIUserMaxSendT[m_id].Value = seUserMaxSendT.Value;
       }
+
+      // the user output's variable is the chosen object's nvoDiUserValue, on load and on each change
+      user_nv = ((LcaInterface)((LcaAppDevice)m_Parent.m_device).Interface).LonMarkObjects.ItemByProgrammaticName(String.Format("DI[{0}]", cbUserIndex.SelectedIndex)).NetworkVariables.ItemByProgrammaticName("nvoDiUserValue");
+      editUserOn.Text = FDPEditor.FormatSNVT(user_nv.SnvtId, user_nv.Length, m_Parent.cpDIConfig[m_id].UserOutput.OnValue);
+      editUserOff.Text = FDPEditor.FormatSNVT(user_nv.SnvtId, user_nv.Length, m_Parent.cpDIConfig[m_id].UserOutput.OffValue);
 
       // aggiorna immagine in base al tipo di contatto
       if (m_Parent.cpDIConfig[m_id].DIType == (byte)UCPTdiConfig.DI_Type.NormallyOpen)

@@ -97,18 +97,20 @@ namespace FT6DOP4DI_XP.DevicePlugIn.Tests
         }
 
         [Fact]
-        public void UserValueFromTheEditorReachesTheDeviceWithTheVariableType()
+        public void UserValueFromTheEditorReachesTheDeviceWithTheChosenObjectsVariableType()
         {
             string db = TestDevice.NewDatabase();
             LcaSystem s = new LcaSystem(db);
-            UCPTdiConfig cfg = new UCPTdiConfig(s, TestDevice.Obj(s, "DI[1]"), true);
+            UCPTdiConfig cfg = new UCPTdiConfig(s, TestDevice.Obj(s, "DI[0]"), true);
             UCPTdiConfig.UserOut uo = cfg.UserOutput;
             uo.Index = 255;
             cfg.UserOutput = uo;
             cfg.Save();
 
             MainForm mf = TestDevice.Open(db);
-            mf.ShowBlock(2);
+            mf.ShowBlock(1);
+            // DI 1's own variable is an SNVT_switch; DI 2's, chosen now, an SNVT_setting.
+            TestDevice.Get<ComboBoxEdit>(mf.m_DIPage, "cbUserIndex").SelectedIndex = 1;
             // The editor is modal: fill it and press OK once it is open.
             EventHandler idle = null;
             idle = (o, e) =>
@@ -127,7 +129,9 @@ namespace FT6DOP4DI_XP.DevicePlugIn.Tests
             mf.Save();
 
             LcaSystem s2 = new LcaSystem(db);
-            Assert.Equal(new byte[] { 1, 100, 0, 0 }, new UCPTdiConfig(s2, TestDevice.Obj(s2, "DI[1]"), true).UserOutput.OnValue);
+            UCPTdiConfig cfg2 = new UCPTdiConfig(s2, TestDevice.Obj(s2, "DI[0]"), true);
+            Assert.Equal(1, cfg2.UserOutput.Index);
+            Assert.Equal(new byte[] { 1, 100, 0, 0 }, cfg2.UserOutput.OnValue);
         }
     }
 }
