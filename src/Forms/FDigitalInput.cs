@@ -93,7 +93,8 @@ namespace FT6DOP4DI_XP.DevicePlugIn.Forms
       teMsgOffData1.EditValue = String.Format("{0}-{1}-{2}-{3}", off.GetMsgData(0), off.GetMsgData(1), off.GetMsgData(2), off.GetMsgData(3));
       teMsgOffData2.EditValue = String.Format("{0}-{1}-{2}-{3}", off.GetMsgData(4), off.GetMsgData(5), off.GetMsgData(6), off.GetMsgData(7));
 
-      // in init mode the handlers only set the contact pictures and the message groups' state
+      // in init mode the handlers only set the contact pictures, the user variable and its texts, and
+      // the message groups' state
       EditValueChanged(this, EventArgs.Empty);
       MsgEditValueChanged(this, EventArgs.Empty);
 
