@@ -460,9 +460,7 @@ namespace FT6DOP4DI_XP.DevicePlugIn
                 System.Text.UTF8Encoding coder = new System.Text.UTF8Encoding();
                 ba_in = coder.GetBytes(m_value);
 
-                // CopyTo throws if the UTF-8 encoding is longer than the buffer. The setter checks
-                // the length in characters, not in bytes, so multi-byte text can still be too
-                // long.
+                // The setter keeps the UTF-8 encoding shorter than the buffer, so CopyTo always fits.
                 ba_in.CopyTo(ba, 0);
                                   
                 return WriteCP(ba);
@@ -474,10 +472,10 @@ namespace FT6DOP4DI_XP.DevicePlugIn
         public string Value
         {
          get { return m_value; }
-         // A value as long as the buffer or longer is ignored without any error, which leaves room
-         // for at least one zero byte.
+         // A value whose UTF-8 form is as long as the buffer or longer is ignored without any
+         // error, which leaves room for at least one zero byte.
          set { if( String.Compare(m_value, value) != 0)
-                 if (value.Length < m_cp_lenght)
+                 if (System.Text.Encoding.UTF8.GetByteCount(value) < m_cp_lenght)
                  { 
                     m_value = value;
                     m_save = true;
@@ -534,11 +532,13 @@ namespace FT6DOP4DI_XP.DevicePlugIn
          get { return m_value; }
          set { if( m_value != value)
                {
-                  // Only the upper limit is clamped. Negative values are accepted as they are.
+                  // Clamped to 0..65535, the range of the unsigned 16-bit property.
                   if (value > 65535)
                   {
                     m_value = 65535;
                   }
+                  else if (value < 0)
+                     m_value = 0;
                   else
                      m_value = value;
 

@@ -305,11 +305,17 @@ namespace FT6DOP4DI_XP.DevicePlugIn
 
         public SwitchOut SwitchOutput
         {
-            get { return m_SwitchOutput; }
+            get
+            {
+                // The copy gets its own arrays, so a change on it reaches this object, and sets
+                // m_save, only when it is assigned back.
+                SwitchOut so = m_SwitchOutput;
+                so.OnValue = (byte[])so.OnValue.Clone();
+                so.OffValue = (byte[])so.OffValue.Clone();
+                return so;
+            }
             set
             {
-                // A struct is returned by copy but its arrays are shared, so changing OnValue on a
-                // returned copy alters this object without setting m_save.
                 if (m_SwitchOutput.Compare(value))
                 {
                     m_SwitchOutput = value;
@@ -320,7 +326,13 @@ namespace FT6DOP4DI_XP.DevicePlugIn
 
         public UserOut UserOutput
         {
-            get { return m_UserOutput; }
+            get
+            {
+                UserOut uo = m_UserOutput;
+                uo.OnValue = (byte[])uo.OnValue.Clone();
+                uo.OffValue = (byte[])uo.OffValue.Clone();
+                return uo;
+            }
             set
             {
                 if (m_UserOutput.Compare(value))
@@ -336,6 +348,9 @@ namespace FT6DOP4DI_XP.DevicePlugIn
             get { return m_MsgOutput; }
             set
             {
+                // Clamped like the delays, so the two-byte field always holds it.
+                if (value.MaxSendTime > (decimal)6553.5) value.MaxSendTime = (decimal)6553.5;
+                else if (value.MaxSendTime < 0) value.MaxSendTime = 0;
                 if (m_MsgOutput.Compare(value))
                 {
                     m_MsgOutput = value;

@@ -50,7 +50,7 @@ namespace FT6DOP4DI_XP.DevicePlugIn
             public bool DisableOutsideWT;
             public byte RFU;
 
-            public bool Compare(Toggle obj)
+            public bool Compare(OnOff obj)
             {
 
                 if (this.Edge != obj.Edge)
@@ -80,7 +80,7 @@ namespace FT6DOP4DI_XP.DevicePlugIn
             public bool DisableOutsideWT;
             public byte RFU;
 
-            public bool Compare(Toggle obj)
+            public bool Compare(Set obj)
             {
                 if (this.OutputMask != obj.OutputMask)
                     return true;

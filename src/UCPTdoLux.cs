@@ -65,8 +65,8 @@ namespace FT6DOP4DI_XP.DevicePlugIn
                 tmp[3] = (byte)((m_SwitchOnDelay * 10) % 256);
                 tmp[4] = (byte)((m_SwitchOffDelay * 10) / 256);
                 tmp[5] = (byte)((m_SwitchOffDelay * 10) % 256);
-                // Doubled back to half units; because the setter below does no clamping, values
-                // outside 0..127.5 or finer than a half will not round-trip.
+                // Doubled back to half units; the setter clamps to 0..127.5, but values finer than a
+                // half will not round-trip.
                 tmp[6] = (byte)(m_Hysteresis * 2);
                 tmp[7] = (byte)((m_MeasureDelay * 10) / 256);
                 tmp[8] = (byte)((m_MeasureDelay * 10) % 256);
@@ -141,8 +141,10 @@ namespace FT6DOP4DI_XP.DevicePlugIn
             {
                 if (m_Hysteresis != value)
                 {
-                    // Stored as given, with no clamp, unlike the time properties.
-                    m_Hysteresis = value;
+                    // Clamped to 0..127.5, what the single byte of half units holds.
+                    if (value > (decimal)127.5) m_Hysteresis = (decimal)127.5;
+                    else if (value < 0) m_Hysteresis = 0;
+                    else m_Hysteresis = value;
                     m_save = true;
                 }
             }

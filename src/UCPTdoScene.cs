@@ -20,8 +20,7 @@ namespace FT6DOP4DI_XP.DevicePlugIn
             public byte SceneNr;                        // scene_nr
             public byte OutputState;                    // output_state
             /// <summary>
-            /// Tenths of a second. There is no clamp, so a value above 6553.5 does not fit its two
-            /// bytes.
+            /// Tenths of a second; SetScene clamps it to 0..6553.5, what its two bytes hold.
             /// </summary>
             public decimal Delay;                       // delay
 
@@ -103,6 +102,8 @@ namespace FT6DOP4DI_XP.DevicePlugIn
         {
             if (index < NUM_SCENE)
             {
+                if (value.Delay > (decimal)6553.5) value.Delay = (decimal)6553.5;
+                else if (value.Delay < 0) value.Delay = 0;
                 // Compare returns true on a difference, so a value identical to the stored one is
                 // not marked for saving.
                 if (m_Scene[index].Compare(value))

@@ -369,20 +369,29 @@ namespace FT6DOP4DI_XP.DevicePlugIn
 
         // buffer Ctl Switch Output
         public SwitchOut SwitchOutput {
-          get { return m_SwitchOutput; }
+          // the copy gets its own arrays, so a change on it is saved only once it is assigned back
+          get { SwitchOut so = m_SwitchOutput; so.TrueValue = (byte[])so.TrueValue.Clone(); so.FalseValue = (byte[])so.FalseValue.Clone(); return so; }
           set { if (m_SwitchOutput.Compare(value)) { m_SwitchOutput = value; m_save = true; } }
         }
 
         // buffer Ctl User Ouput
         public UserOut UserOutput {
-          get { return m_UserOutput; }
+          get { UserOut uo = m_UserOutput; uo.TrueValue = (byte[])uo.TrueValue.Clone(); uo.FalseValue = (byte[])uo.FalseValue.Clone(); return uo; }
           set { if (m_UserOutput.Compare(value)) { m_UserOutput = value; m_save = true; } }
         }
 
         // buffer Ctl Message Ouput
         public MsgOut MsgOutput {
           get { return m_MsgOutput; }
-          set { if (m_MsgOutput.Compare(value)) { m_MsgOutput = value; m_save = true; } }
+          set {
+              // clamped like the delays, so the two-byte field always holds it
+              if (value.MaxSendTime > (decimal)6553.5)
+                  value.MaxSendTime = (decimal)6553.5;
+              else if (value.MaxSendTime < (decimal)0)
+                  value.MaxSendTime = (decimal)0;
+
+              if (m_MsgOutput.Compare(value)) { m_MsgOutput = value; m_save = true; }
+            }
         }
 
         // buffer Ctl Inside WorkTime

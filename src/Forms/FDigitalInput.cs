@@ -262,6 +262,7 @@ namespace FT6DOP4DI_XP.DevicePlugIn.Forms
         // copy.
         editSwitchOn.Text = FDPEditor.FormatSNVT(95, 2, m_Parent.cpDIConfig[m_id].SwitchOutput.OnValue);
       }
+      dp.Dispose();
     }
 
     private void editSwitchOff_Click(object sender, EventArgs e)
@@ -279,6 +280,7 @@ namespace FT6DOP4DI_XP.DevicePlugIn.Forms
 
         editSwitchOff.Text = FDPEditor.FormatSNVT(95, 2, m_Parent.cpDIConfig[m_id].SwitchOutput.OffValue);
       }
+      dp.Dispose();
     }
 
     // user
@@ -299,6 +301,7 @@ namespace FT6DOP4DI_XP.DevicePlugIn.Forms
 
         editUserOn.Text = FDPEditor.FormatSNVT(user_nv.SnvtId, user_nv.Length, m_Parent.cpDIConfig[m_id].UserOutput.OnValue);
       }
+      dp.Dispose();
     }
 
     private void editUserOff_Click(object sender, EventArgs e)
@@ -316,6 +319,7 @@ namespace FT6DOP4DI_XP.DevicePlugIn.Forms
 
         editUserOff.Text = FDPEditor.FormatSNVT(user_nv.SnvtId, user_nv.Length, m_Parent.cpDIConfig[m_id].UserOutput.OffValue);
       }
+      dp.Dispose();
     }
 
     #endregion

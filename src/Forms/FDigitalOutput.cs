@@ -362,12 +362,9 @@ namespace FT6DOP4DI_XP.DevicePlugIn.Forms {
                                     scene.Delay));
         }
       }
-      // With no used slots the grid's DataSource is left as it was, so rows from an earlier call
-      // may stay visible while the count reads 0.
+      // The list is bound again even with no used slots, so no rows of an earlier output stay.
       viewScene.BeginUpdate();
-      if (SceneList.Count > 0) {
-        gridScene.DataSource = SceneList;
-      }
+      gridScene.DataSource = SceneList;
       viewScene.EndUpdate();
       // Shows used slots against the fixed capacity of 10, e.g. "3 / 10".
       lSceneCount.Text = string.Format("{0} / {1}", SceneList.Count, 10);

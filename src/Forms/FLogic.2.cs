@@ -209,6 +209,7 @@ namespace FT6DOP4DI_XP.DevicePlugIn.Forms
                                                           2,
                                                           m_Parent.cpLogic[m_id].SwitchOutput.TrueValue );
             }
+            dp_editor.Dispose();
         }
 
         /// <summary>
@@ -231,6 +232,7 @@ namespace FT6DOP4DI_XP.DevicePlugIn.Forms
                                                           2,
                                                           m_Parent.cpLogic[m_id].SwitchOutput.FalseValue );
             }
+            dp_editor.Dispose();
         }
 
         /// <summary>
@@ -253,6 +255,7 @@ namespace FT6DOP4DI_XP.DevicePlugIn.Forms
                                                           user_nv.Length,
                                                           m_Parent.cpLogic[m_id].UserOutput.TrueValue );
             }
+            dp_editor.Dispose();
         }
 
         /// <summary>
@@ -273,6 +276,7 @@ namespace FT6DOP4DI_XP.DevicePlugIn.Forms
                                                           user_nv.Length,
                                                           m_Parent.cpLogic[m_id].UserOutput.FalseValue );
             }
+            dp_editor.Dispose();
         }
     }
 }

@@ -108,6 +108,7 @@ namespace FT6DOP4DI_XP.DevicePlugIn.Tests
             UCPTdiConfig di = new UCPTdiConfig(s, TestDevice.Obj(s, "DI[0]"), true);
             Tenths(di, v => di.OnDelay = v, () => di.OnDelay, 1);
             Tenths(di, v => di.OffDelay = v, () => di.OffDelay, 3);
+            Tenths(di, v => { UCPTdiConfig.MsgOut m = di.MsgOutput; m.MaxSendTime = v; di.MsgOutput = m; }, () => di.MsgOutput.MaxSendTime, 0x17);
             UCPTdoOccup occup = new UCPTdoOccup(s, TestDevice.Obj(s, "DO[0]"), true);
             Tenths(occup, v => occup.HoldTime = v, () => occup.HoldTime, 2);
             Tenths(occup, v => occup.IgnoreTime = v, () => occup.IgnoreTime, 4);
@@ -115,10 +116,46 @@ namespace FT6DOP4DI_XP.DevicePlugIn.Tests
             Tenths(lux, v => lux.SwitchOnDelay = v, () => lux.SwitchOnDelay, 2);
             Tenths(lux, v => lux.SwitchOffDelay = v, () => lux.SwitchOffDelay, 4);
             Tenths(lux, v => lux.MeasureDelay = v, () => lux.MeasureDelay, 7);
+            UCPTdoScene scene = new UCPTdoScene(s, TestDevice.Obj(s, "DO[0]"), true);
+            Tenths(scene, v => { UCPTdoScene.Scene sc = scene.GetScene(0); sc.Delay = v; scene.SetScene(0, sc); }, () => scene.GetScene(0).Delay, 4);
             UCPTdoConfig dout = new UCPTdoConfig(s, TestDevice.Obj(s, "DO[0]"), true);
             Tenths(dout, v => dout.AutoOffDelay = v, () => dout.AutoOffDelay, 6);
             UCPTlogic logic = new UCPTlogic(s, TestDevice.Obj(s, "Logic[0]"), true);
             Tenths(logic, v => logic.OnDelay = v, () => logic.OnDelay, 8);
+            Tenths(logic, v => { UCPTlogic.MsgOut m = logic.MsgOutput; m.MaxSendTime = v; logic.MsgOutput = m; }, () => logic.MsgOutput.MaxSendTime, 27);
+
+            // The hysteresis is one byte of half units: 0 to 127.5.
+            lux.Hysteresis = 200;
+            lux.Save();
+            Assert.Equal(255, lux.GetRowBytes()[6]);
+            lux.Hysteresis = -1;
+            lux.Save();
+            Assert.Equal(0, lux.GetRowBytes()[6]);
+        }
+
+        // Each output struct comes as a copy with its own arrays: a value changed on it is saved
+        // once the copy is assigned back.
+        [Fact]
+        public void OutputValueChangedOnACopyIsSavedWhenAssignedBack()
+        {
+            LcaSystem s = NewSystem();
+            UCPTdiConfig di = new UCPTdiConfig(s, TestDevice.Obj(s, "DI[0]"), true);
+            UCPTdiConfig.SwitchOut so = di.SwitchOutput; so.OnValue[1] = 1; di.SwitchOutput = so;
+            Assert.True(di.NeedToSave());
+            di.Save();
+            UCPTdiConfig.UserOut uo = di.UserOutput; uo.OffValue[3] = 7; di.UserOutput = uo;
+            Assert.True(di.NeedToSave());
+            di.Save();
+            Assert.Equal(new byte[] { 1, 7 }, new[] { di.GetRowBytes()[7], di.GetRowBytes()[0x13] });
+
+            UCPTlogic logic = new UCPTlogic(s, TestDevice.Obj(s, "Logic[0]"), true);
+            UCPTlogic.SwitchOut lso = logic.SwitchOutput; lso.FalseValue[0] = 200; logic.SwitchOutput = lso;
+            Assert.True(logic.NeedToSave());
+            logic.Save();
+            UCPTlogic.UserOut luo = logic.UserOutput; luo.TrueValue[2] = 9; logic.UserOutput = luo;
+            Assert.True(logic.NeedToSave());
+            logic.Save();
+            Assert.Equal(new byte[] { 200, 9 }, new[] { logic.GetRowBytes()[14], logic.GetRowBytes()[18] });
         }
 
         // A flag set through its property lands on its bit; the reserved bits read stay.
@@ -180,6 +217,9 @@ namespace FT6DOP4DI_XP.DevicePlugIn.Tests
             location.Value = new string('x', 31);
             Assert.False(location.NeedToSave());
             location.Value = new string('x', 30);
+            Assert.Equal(new string('x', 30), location.Value);
+            // 29 characters, 36 bytes in UTF-8: too long as well
+            location.Value = "Però è già là, più giù: città";
             Assert.Equal(new string('x', 30), location.Value);
         }
 

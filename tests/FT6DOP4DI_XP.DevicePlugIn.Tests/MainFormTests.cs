@@ -80,6 +80,10 @@ namespace FT6DOP4DI_XP.DevicePlugIn.Tests
             UCPTdoScene scene = new UCPTdoScene(s, dout, true);
             Assert.Equal(9, scene.GetScene(0).SceneNr);
             Assert.Equal(0, scene.GetScene(1).SceneNr);
+
+            // DO 1 has no scenes: none of DO 2's rows stay in the grid.
+            mf.ShowBlock(5);
+            Assert.Equal(0, TestDevice.Get<DevExpress.XtraGrid.GridControl>(mf.m_DOPage, "gridScene").RowCount);
         }
 
         [Fact]
