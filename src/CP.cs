@@ -381,7 +381,7 @@ namespace FT6DOP4DI_XP.DevicePlugIn
             catch
             {
                 // in case of error set to default: 2002-01-01 00:00:00
-                m_value = new DateTime( (int)2002, (int)1, (int)1, (int)0,  (int)0,  (int)0 );   
+                m_value = new DateTime( 2002, 1, 1, 0,  0,  0 );   
                 m_save = true;
             }
             

@@ -70,7 +70,7 @@ namespace FT6DOP4DI_XP.DevicePlugIn
         public override void Load(Byte[] ba)
         {
             // Get NV to temporary device datapoint            
-            Array arValues = ((ILcaDataPoint)m_dp).RawValue as Array;
+            Array arValues = m_dp.RawValue as Array;
 
             // Store device parameters in temporary buffer
             if (ba == null)

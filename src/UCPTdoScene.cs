@@ -47,7 +47,7 @@ namespace FT6DOP4DI_XP.DevicePlugIn
 
         public override void Load(byte[] ba)
         {
-            Array tmp = (Array)((Echelon.LNS.Interop.ILcaDataPoint)m_dp).RawValue;
+            Array tmp = (Array)m_dp.RawValue;
 
             if (ba == null)
             {

@@ -128,7 +128,7 @@ namespace FT6DOP4DI_XP.DevicePlugIn
         public override void Load(Byte[] ba)
         {
             // Get NV to temporary device datapoint            
-            Array arValues = ((ILcaDataPoint)m_dp).RawValue as Array;
+            Array arValues = m_dp.RawValue as Array;
 
             // Store device parameters in temporary buffer
             if (ba == null)
@@ -220,13 +220,13 @@ namespace FT6DOP4DI_XP.DevicePlugIn
 
                 ba[7] = Convert.ToByte(m_AlwaysUpdate);
 
-                ba[8] = (byte)(m_OnDelay * 10 / (decimal)256);
+                ba[8] = (byte)(m_OnDelay * 10 / 256);
 
-                ba[9] = (byte)(m_OnDelay * 10 % (decimal)256);
+                ba[9] = (byte)(m_OnDelay * 10 % 256);
 
-                ba[10] = (byte)(m_OffDelay * 10 / (decimal)256);
+                ba[10] = (byte)(m_OffDelay * 10 / 256);
 
-                ba[11] = (byte)(m_OffDelay * 10 % (decimal)256);
+                ba[11] = (byte)(m_OffDelay * 10 % 256);
 
                 for (int i = 0; i < SWITCH_SIZE; i++)
                 {
@@ -246,9 +246,9 @@ namespace FT6DOP4DI_XP.DevicePlugIn
 
                 ba[26] = Convert.ToByte(m_MsgOutput.EnableMsgOff);
 
-                ba[27] = (byte)(m_MsgOutput.MaxSendTime * 10 / (decimal)256);
+                ba[27] = (byte)(m_MsgOutput.MaxSendTime * 10 / 256);
 
-                ba[28] = (byte)(m_MsgOutput.MaxSendTime * 10 % (decimal)256);
+                ba[28] = (byte)(m_MsgOutput.MaxSendTime * 10 % 256);
 
                 ba[29] = (byte)(m_InsideWT.Unused & 0x0F);
                 if (m_InsideWT.DisableLogic)
@@ -338,8 +338,8 @@ namespace FT6DOP4DI_XP.DevicePlugIn
               {
                   if (value > (decimal)6553.5)
                       m_OnDelay = (decimal)6553.5;
-                  else if (value < (decimal)0)
-                      m_OnDelay = (decimal)0;
+                  else if (value < 0)
+                      m_OnDelay = 0;
                   else
                       m_OnDelay = value;
 
@@ -356,8 +356,8 @@ namespace FT6DOP4DI_XP.DevicePlugIn
               {
                   if (value > (decimal)6553.5)
                       m_OffDelay = (decimal)6553.5;
-                  else if (value < (decimal)0)
-                      m_OffDelay = (decimal)0;
+                  else if (value < 0)
+                      m_OffDelay = 0;
                   else
                       m_OffDelay = value;
 
@@ -387,8 +387,8 @@ namespace FT6DOP4DI_XP.DevicePlugIn
               // clamped like the delays, so the two-byte field always holds it
               if (value.MaxSendTime > (decimal)6553.5)
                   value.MaxSendTime = (decimal)6553.5;
-              else if (value.MaxSendTime < (decimal)0)
-                  value.MaxSendTime = (decimal)0;
+              else if (value.MaxSendTime < 0)
+                  value.MaxSendTime = 0;
 
               if (m_MsgOutput.Compare(value)) { m_MsgOutput = value; m_save = true; }
             }

@@ -32,7 +32,7 @@ namespace FT6DOP4DI_XP.DevicePlugIn
 
         public override void Load(byte[] ba)
         {
-            Array tmp = (Array)((Echelon.LNS.Interop.ILcaDataPoint)m_dp).RawValue;
+            Array tmp = (Array)m_dp.RawValue;
 
             // A null buffer means read the device's current value, which leaves nothing pending; a
             // supplied buffer is treated as an edit and marks the object for saving.

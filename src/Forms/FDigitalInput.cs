@@ -31,7 +31,7 @@ namespace FT6DOP4DI_XP.DevicePlugIn.Forms
       // being DI[i].
       for (int i = 0; i < 4; i++)
       {
-        LcaLonMarkObject lf = (LcaLonMarkObject)(((LcaInterface)((LcaAppDevice)m_Parent.m_device).Interface).LonMarkObjects).ItemByProgrammaticName(String.Format("{0}[{1}]", "DI", i));
+        LcaLonMarkObject lf = m_Parent.m_device.Interface.LonMarkObjects.ItemByProgrammaticName(String.Format("{0}[{1}]", "DI", i));
 
         cbUserIndex.Properties.Items.Add(lf.Name);
       }
@@ -159,7 +159,7 @@ namespace FT6DOP4DI_XP.DevicePlugIn.Forms
       }
 
       // the user output's variable is the chosen object's nvoDiUserValue, on load and on each change
-      user_nv = ((LcaInterface)((LcaAppDevice)m_Parent.m_device).Interface).LonMarkObjects.ItemByProgrammaticName(String.Format("DI[{0}]", cbUserIndex.SelectedIndex)).NetworkVariables.ItemByProgrammaticName("nvoDiUserValue");
+      user_nv = m_Parent.m_device.Interface.LonMarkObjects.ItemByProgrammaticName(String.Format("DI[{0}]", cbUserIndex.SelectedIndex)).NetworkVariables.ItemByProgrammaticName("nvoDiUserValue");
       editUserOn.Text = FDPEditor.FormatSNVT(user_nv.SnvtId, user_nv.Length, m_Parent.cpDIConfig[m_id].UserOutput.OnValue);
       editUserOff.Text = FDPEditor.FormatSNVT(user_nv.SnvtId, user_nv.Length, m_Parent.cpDIConfig[m_id].UserOutput.OffValue);
 

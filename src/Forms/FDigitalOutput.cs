@@ -337,7 +337,7 @@ namespace FT6DOP4DI_XP.DevicePlugIn.Forms {
       seLuxSwitchOnDelay.Value = m_Parent.cpDOLux[m_id].SwitchOnDelay;
       seLuxSwitchOffDelay.Value = m_Parent.cpDOLux[m_id].SwitchOffDelay;
       seHysteresis.Value = m_Parent.cpDOLux[m_id].Hysteresis;
-      seSetpoint.Value = (decimal)m_Parent.cpDOLuxSetpoint[m_id].Value;
+      seSetpoint.Value = m_Parent.cpDOLuxSetpoint[m_id].Value;
       seMeasureDelay.Value = m_Parent.cpDOLux[m_id].MeasureDelay;
 
       // Occupancy and Lux

@@ -55,7 +55,7 @@ namespace FT6DOP4DI_XP.DevicePlugIn.Forms
             editSwitchOff.Text = FDPEditor.FormatSNVT( 95, 2, logic.SwitchOutput.FalseValue );
             seSwitchMaxSendT.Value = m_Parent.cpLogicValueMaxSendT[m_id].Value;
 
-            user_nv = ((LcaInterface)((LcaAppDevice)m_Parent.m_device).Interface).LonMarkObjects.ItemByProgrammaticName( String.Format("Logic[{0}]", m_id) ).NetworkVariables.ItemByProgrammaticName( "nvoLogicUser" );
+            user_nv = m_Parent.m_device.Interface.LonMarkObjects.ItemByProgrammaticName( String.Format("Logic[{0}]", m_id) ).NetworkVariables.ItemByProgrammaticName( "nvoLogicUser" );
             editUserOn.Text = FDPEditor.FormatSNVT( user_nv.SnvtId, user_nv.Length, logic.UserOutput.TrueValue );
             editUserOff.Text = FDPEditor.FormatSNVT( user_nv.SnvtId, user_nv.Length, logic.UserOutput.FalseValue );
             seUserMaxSendT.Value = m_Parent.cpLogicUserMaxSendT[m_id].Value;

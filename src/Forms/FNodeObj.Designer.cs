@@ -529,8 +529,8 @@ namespace FT6DOP4DI_XP.DevicePlugIn.Forms
             seMsgCode.Value = m_Parent.cpNode.MsgCode;
             
             ceEnableWT.Checked = m_Parent.cpNode.WTScheduleEnabled;
-            teBeginWT.Time = new DateTime(2000, 1, 1, (int)m_Parent.cpNode.WTScheduleBeginH, (int)m_Parent.cpNode.WTScheduleBeginM, 0);
-            teEndWT.Time = new DateTime(2000, 1, 1, (int)m_Parent.cpNode.WTScheduleEndH, (int)m_Parent.cpNode.WTScheduleEndM, 0);
+            teBeginWT.Time = new DateTime(2000, 1, 1, m_Parent.cpNode.WTScheduleBeginH, m_Parent.cpNode.WTScheduleBeginM, 0);
+            teEndWT.Time = new DateTime(2000, 1, 1, m_Parent.cpNode.WTScheduleEndH, m_Parent.cpNode.WTScheduleEndM, 0);
 
             m_Init = false;
         }

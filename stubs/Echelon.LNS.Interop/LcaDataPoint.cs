@@ -5,13 +5,6 @@ using System;
 
 namespace Echelon.LNS.Interop
 {
-    public interface ILcaDataPoint
-    {
-        object RawValue { get; set; }
-        int SourceOptions { get; set; }
-        string FormattedValue { get; }
-    }
-
     public class LcaConfigProperty
     {
         private readonly LcaSystem m_system;
@@ -68,7 +61,7 @@ namespace Echelon.LNS.Interop
         }
     }
 
-    public class LcaDataPoint : ILcaDataPoint
+    public class LcaDataPoint
     {
         private readonly LcaConfigProperty m_cp;
 
