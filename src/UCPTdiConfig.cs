@@ -149,10 +149,9 @@ namespace FT6DOP4DI_XP.DevicePlugIn
             else m_save = true;
 
             m_DIType = ba[0];
-            // Delays are tenths of a second in a big-endian word; NUM_RFU happens to equal 10 and
-            // serves as that divisor. Bytes 0x01, 0x2C give 30.0.
-            m_OnDelay = (Convert.ToDecimal(ba[1] * 256 + ba[2])) / NUM_RFU;
-            m_OffDelay = (Convert.ToDecimal(ba[3] * 256 + ba[4])) / NUM_RFU;
+            // Delays are tenths of a second in a big-endian word. Bytes 0x01, 0x2C give 30.0.
+            m_OnDelay = (Convert.ToDecimal(ba[1] * 256 + ba[2])) / 10;
+            m_OffDelay = (Convert.ToDecimal(ba[3] * 256 + ba[4])) / 10;
 
             m_SwitchOutput.Function = ba[0x5];
             for (int i = 0; i < SWITCH_SIZE; i++)
@@ -173,7 +172,7 @@ namespace FT6DOP4DI_XP.DevicePlugIn
             m_MsgOutput.EnableMsgOn = Convert.ToBoolean(ba[0x15]);
             m_MsgOutput.EnableMsgOff = Convert.ToBoolean(ba[0x16]);
             // Same tenths encoding as the delays, so 0x00, 0x64 gives 10.0.
-            m_MsgOutput.MaxSendTime = (Convert.ToDecimal(ba[0x17] * 256 + ba[0x18])) / NUM_RFU;
+            m_MsgOutput.MaxSendTime = (Convert.ToDecimal(ba[0x17] * 256 + ba[0x18])) / 10;
 
             // Flag bits from the top down: switch 0x80, user 0x40, msg 0x20, on delay 0x10, off
             // delay 0x08, with 0x07 left for Unused.
@@ -207,10 +206,10 @@ namespace FT6DOP4DI_XP.DevicePlugIn
                 // The decimal is multiplied back to tenths before splitting; 30.0 gives 300,
                 // written as 1 and 44. Any fraction finer than a tenth is dropped by the byte
                 // cast.
-                tmp[0x01] = (byte)((m_OnDelay * NUM_RFU) / 256);
-                tmp[0x02] = (byte)((m_OnDelay * NUM_RFU) % 256);
-                tmp[0x03] = (byte)((m_OffDelay * NUM_RFU) / 256);
-                tmp[0x04] = (byte)((m_OffDelay * NUM_RFU) % 256);
+                tmp[0x01] = (byte)((m_OnDelay * 10) / 256);
+                tmp[0x02] = (byte)((m_OnDelay * 10) % 256);
+                tmp[0x03] = (byte)((m_OffDelay * 10) / 256);
+                tmp[0x04] = (byte)((m_OffDelay * 10) % 256);
 
                 tmp[0x05] = m_SwitchOutput.Function;
                 for (int i = 0; i < SWITCH_SIZE; i++)
@@ -230,8 +229,8 @@ namespace FT6DOP4DI_XP.DevicePlugIn
                 tmp[0x14] = m_MsgOutput.MsgTag;
                 tmp[0x15] = (byte)(m_MsgOutput.EnableMsgOn ? 1 : 0);
                 tmp[0x16] = (byte)(m_MsgOutput.EnableMsgOff ? 1 : 0);
-                tmp[0x17] = (byte)((m_MsgOutput.MaxSendTime * NUM_RFU) / 256);
-                tmp[0x18] = (byte)((m_MsgOutput.MaxSendTime * NUM_RFU) % 256);
+                tmp[0x17] = (byte)((m_MsgOutput.MaxSendTime * 10) / 256);
+                tmp[0x18] = (byte)((m_MsgOutput.MaxSendTime * 10) % 256);
 
                 // The reserved bits are written first and the flags are ORed on top, so the order
                 // matters only in that the assignment must come before the ORs.

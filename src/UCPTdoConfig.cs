@@ -89,9 +89,9 @@ namespace FT6DOP4DI_XP.DevicePlugIn
             // Parse device info to its components       
             m_DOType = ba[0];
             m_DefState = ba[1];
-            m_OnDelay = Convert.ToDecimal(256 * ba[2] + ba[3]) / NUM_RFU;
-            m_OffDelay = Convert.ToDecimal(256 * ba[4] + ba[5]) / NUM_RFU;
-            m_AutoOffDelay = Convert.ToDecimal(256 * ba[6] + ba[7]) / NUM_RFU;
+            m_OnDelay = Convert.ToDecimal(256 * ba[2] + ba[3]) / 10;
+            m_OffDelay = Convert.ToDecimal(256 * ba[4] + ba[5]) / 10;
+            m_AutoOffDelay = Convert.ToDecimal(256 * ba[6] + ba[7]) / 10;
             m_RestartAutoOffDelay = Convert.ToBoolean(ba[8]);
             m_OverrideRestoreMode = ba[9];
 
@@ -133,12 +133,12 @@ namespace FT6DOP4DI_XP.DevicePlugIn
 
                 ba[0] = m_DOType;
                 ba[1] = m_DefState;
-                ba[2] = (byte)(m_OnDelay * (decimal)NUM_RFU / (decimal)256);
-                ba[3] = (byte)(m_OnDelay * (decimal)NUM_RFU % (decimal)256);
-                ba[4] = (byte)(m_OffDelay * (decimal)NUM_RFU / (decimal)256);
-                ba[5] = (byte)(m_OffDelay * (decimal)NUM_RFU % (decimal)256);
-                ba[6] = (byte)(m_AutoOffDelay * (decimal)NUM_RFU / (decimal)256);
-                ba[7] = (byte)(m_AutoOffDelay * (decimal)NUM_RFU % (decimal)256);
+                ba[2] = (byte)(m_OnDelay * 10 / 256);
+                ba[3] = (byte)(m_OnDelay * 10 % 256);
+                ba[4] = (byte)(m_OffDelay * 10 / 256);
+                ba[5] = (byte)(m_OffDelay * 10 % 256);
+                ba[6] = (byte)(m_AutoOffDelay * 10 / 256);
+                ba[7] = (byte)(m_AutoOffDelay * 10 % 256);
                 ba[8] = Convert.ToByte(m_RestartAutoOffDelay);
                 ba[9] = m_OverrideRestoreMode;
 

@@ -7,9 +7,6 @@ namespace FT6DOP4DI_XP.DevicePlugIn
     /// </summary>
     public class UCPTdoScene : CP
     {
-        /// <summary>
-        /// Also used as the tenths divisor for Delay, because both happen to equal 10.
-        /// </summary>
         public const int NUM_SCENE = 10;
 
         //data item
@@ -66,7 +63,7 @@ namespace FT6DOP4DI_XP.DevicePlugIn
                 m_Scene[i].SceneNr = ba[i * 6 + 2];
                 m_Scene[i].OutputState = ba[i * 6 + 3];
                 // Bytes 0x00, 0x32 give 5.0 seconds.
-                m_Scene[i].Delay = (Convert.ToDecimal(ba[i * 6 + 4] * 256 + ba[i * 6 + 5])) / NUM_SCENE;
+                m_Scene[i].Delay = (Convert.ToDecimal(ba[i * 6 + 4] * 256 + ba[i * 6 + 5])) / 10;
             }
             m_initialized = true;
         }
@@ -82,8 +79,8 @@ namespace FT6DOP4DI_XP.DevicePlugIn
                     tmp[i * 6 + 1] = (byte)(m_Scene[i].ResetEnabled ? 1 : 0);
                     tmp[i * 6 + 2] = m_Scene[i].SceneNr;
                     tmp[i * 6 + 3] = m_Scene[i].OutputState;
-                    tmp[i * 6 + 4] = (byte)((m_Scene[i].Delay * NUM_SCENE) / 256);
-                    tmp[i * 6 + 5] = (byte)((m_Scene[i].Delay * NUM_SCENE) % 256);
+                    tmp[i * 6 + 4] = (byte)((m_Scene[i].Delay * 10) / 256);
+                    tmp[i * 6 + 5] = (byte)((m_Scene[i].Delay * 10) % 256);
                 }
                 return WriteCP(tmp);
             }
