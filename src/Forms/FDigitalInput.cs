@@ -211,7 +211,7 @@ namespace FT6DOP4DI_XP.DevicePlugIn.Forms
 
         int i;
         // Each group box holds four dash-separated bytes, each 0..255 by its edit mask.
-        for (i = 0; i < 4; ++i)
+        for (i = 0; i < UCPTmsg.NUM_GROUP; ++i)
         {
           m_Parent.cpDIMsgOn[m_id].SetMsgGroup(i, Utility.GetByteFromText(teMsgOnGroup, i, '-'));
           m_Parent.cpDIMsgOff[m_id].SetMsgGroup(i, Utility.GetByteFromText(teMsgOffGroup, i, '-'));
@@ -219,9 +219,8 @@ namespace FT6DOP4DI_XP.DevicePlugIn.Forms
 
         // The eight data bytes span two boxes of four: indices 0..3 come from Data1, 4..7 from
         // Data2 at i - half, so byte 5 is the second field of Data2.
-        int length = 8;
-        int half = length >> 1;
-        for (i = 0; i < length; ++i)
+        int half = UCPTmsg.NUM_DATA >> 1;
+        for (i = 0; i < UCPTmsg.NUM_DATA; ++i)
         {
           if (i < half)
           {
@@ -253,7 +252,7 @@ namespace FT6DOP4DI_XP.DevicePlugIn.Forms
       {
         // A fresh buffer is handed to the editor only after OK, so a cancelled dialog leaves the
         // stored value untouched.
-        so.OnValue = new byte[2];
+        so.OnValue = new byte[UCPTdiConfig.SWITCH_SIZE];
         dp.GetNewDPValue(ref so.OnValue);
 
         m_Parent.cpDIConfig[m_id].SwitchOutput = so;
@@ -273,7 +272,7 @@ namespace FT6DOP4DI_XP.DevicePlugIn.Forms
 
       if (dp.ShowDialog() == DialogResult.OK)
       {
-        so.OffValue = new byte[2];
+        so.OffValue = new byte[UCPTdiConfig.SWITCH_SIZE];
         dp.GetNewDPValue(ref so.OffValue);
 
         m_Parent.cpDIConfig[m_id].SwitchOutput = so;
@@ -294,7 +293,7 @@ namespace FT6DOP4DI_XP.DevicePlugIn.Forms
 
       if (dp.ShowDialog() == DialogResult.OK)
       {
-        uo.OnValue = new byte[4];
+        uo.OnValue = new byte[UCPTdiConfig.USER_SIZE];
         dp.GetNewDPValue(ref uo.OnValue);
 
         m_Parent.cpDIConfig[m_id].UserOutput = uo;
@@ -312,7 +311,7 @@ namespace FT6DOP4DI_XP.DevicePlugIn.Forms
 
       if (dp.ShowDialog() == DialogResult.OK)
       {
-        uo.OffValue = new byte[4];
+        uo.OffValue = new byte[UCPTdiConfig.USER_SIZE];
         dp.GetNewDPValue(ref uo.OffValue);
 
         m_Parent.cpDIConfig[m_id].UserOutput = uo;

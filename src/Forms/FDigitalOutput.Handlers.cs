@@ -114,7 +114,7 @@ namespace FT6DOP4DI_XP.DevicePlugIn.Forms {
 		/// </summary>
 		private void btnAddScene_Click(object sender, System.EventArgs e) {
 			viewScene.BeginUpdate();
-			if (SceneList.Count < 10) {
+			if (SceneList.Count < UCPTdoScene.NUM_SCENE) {
 				// New scenes start with scene number 1, delay 1, learn and reset on, and state 0.
 				SceneList.Add(new DOScene(1, 1, true, true, 0));
 			}
@@ -139,7 +139,7 @@ namespace FT6DOP4DI_XP.DevicePlugIn.Forms {
 				if (!m_Init) {
 					DOScene doScene;
 					UCPTdoScene.Scene doPlugInScene;
-					for (int i = 0; i < 10; i++) {
+					for (int i = 0; i < UCPTdoScene.NUM_SCENE; i++) {
 						if (i < SceneList.Count) {
 							doScene = (DOScene)SceneList[i];
 							// Every field of the struct is assigned in both branches before
@@ -165,7 +165,7 @@ namespace FT6DOP4DI_XP.DevicePlugIn.Forms {
 				DevExpress.XtraEditors.XtraMessageBox.Show(PluginCulture.GetString("Msg.UnexpectedError", "Si é verificato un errore inatteso.") + "\n" + exc.Message, PluginCulture.GetString("Msg.Error", "Errore"), System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Hand);
 			} finally {
 				// Runs even after an error, so the "count / 10" label always matches the list.
-				lSceneCount.Text = string.Format("{0} / {1}", SceneList.Count, 10);
+				lSceneCount.Text = string.Format("{0} / {1}", SceneList.Count, UCPTdoScene.NUM_SCENE);
 			}
 		}
 		#endregion

@@ -355,7 +355,7 @@ namespace FT6DOP4DI_XP.DevicePlugIn.Forms {
       SceneList.Clear();
       // The device holds 10 scene slots; a slot whose SceneNr is 0 counts as empty and is left
       // out, so the grid only lists used slots and the count below can be lower than 10.
-      for (int i = 0; i < 10; i++) {
+      for (int i = 0; i < UCPTdoScene.NUM_SCENE; i++) {
         UCPTdoScene.Scene scene = m_Parent.cpDOScene[m_id].GetScene(i);
         if (scene.SceneNr > 0) {
           SceneList.Add(new DOScene(scene.SceneNr, scene.OutputState, scene.LearnEnabled, scene.ResetEnabled,
@@ -367,7 +367,7 @@ namespace FT6DOP4DI_XP.DevicePlugIn.Forms {
       gridScene.DataSource = SceneList;
       viewScene.EndUpdate();
       // Shows used slots against the fixed capacity of 10, e.g. "3 / 10".
-      lSceneCount.Text = string.Format("{0} / {1}", SceneList.Count, 10);
+      lSceneCount.Text = string.Format("{0} / {1}", SceneList.Count, UCPTdoScene.NUM_SCENE);
 
       // Loading is done; from here on, control edits are written back to the parameters.
       m_Init = false;
@@ -387,7 +387,7 @@ namespace FT6DOP4DI_XP.DevicePlugIn.Forms {
         m_Parent.cpDOConfig[m_id].OverrideRestoreMode = Utility.GetComboBoxFunction(cbOverride);
         // Each of the four parts of the dash-separated text is parsed into one byte and stored as
         // message group 0 to 3.
-        for (int i = 0; i < 4; i++) {
+        for (int i = 0; i < UCPTmsgGroup.NUM_GROUP; i++) {
           m_Parent.cpDOMsgGroup[m_id].SetMsgGroup(i, Utility.GetByteFromText(teMsgGroup, i, '-'));
         }
         m_Parent.cpDOValueMaxSendT[m_id].Value = seValueMaxSendT.Value;

@@ -156,7 +156,7 @@ namespace FT6DOP4DI_XP.DevicePlugIn.Forms
                 int i;
 
                 // Each group byte is read as the i-th '-'-separated field of the group text box.
-                for(i=0; i < UCPTmsgGroup.NUM_GROUP; i++)
+                for(i=0; i < UCPTmsg.NUM_GROUP; i++)
                 {
                     m_Parent.cpLogicMsgOn[m_id].SetMsgGroup( i, Utility.GetByteFromText(teMsgOnGroup, i, '-') );
                     m_Parent.cpLogicMsgOff[m_id].SetMsgGroup( i, Utility.GetByteFromText(teMsgOffGroup, i, '-') );
@@ -166,7 +166,7 @@ namespace FT6DOP4DI_XP.DevicePlugIn.Forms
                 // first box and bytes 4 to 7 from the second, at field i-4. For example, byte 6 is
                 // field 2 of the second box.
                 int half_num_data = 4;
-                for(i=0; i<8; i++)
+                for(i=0; i<UCPTmsg.NUM_DATA; i++)
                 {
                     if( i < half_num_data)
                     {
@@ -200,7 +200,7 @@ namespace FT6DOP4DI_XP.DevicePlugIn.Forms
             {
                 // A fresh 2-byte buffer is made for the editor to fill by ref, so the stored array
                 // is replaced and not written in place.
-                switch_out.TrueValue = new byte[2];
+                switch_out.TrueValue = new byte[UCPTlogic.SWITCH_SIZE];
                 dp_editor.GetNewDPValue( ref switch_out.TrueValue );
                 // SwitchOut is assigned back as a whole so the new array reaches the stored block.
                 m_Parent.cpLogic[m_id].SwitchOutput = switch_out;
@@ -224,7 +224,7 @@ namespace FT6DOP4DI_XP.DevicePlugIn.Forms
                                                  switch_out.FalseValue );
             if( dp_editor.ShowDialog() == DialogResult.OK )
             {
-                switch_out.FalseValue = new byte[2];
+                switch_out.FalseValue = new byte[UCPTlogic.SWITCH_SIZE];
                 dp_editor.GetNewDPValue( ref switch_out.FalseValue );
                 m_Parent.cpLogic[m_id].SwitchOutput = switch_out;
                 
@@ -247,7 +247,7 @@ namespace FT6DOP4DI_XP.DevicePlugIn.Forms
             if( dp_editor.ShowDialog() == DialogResult.OK )
             {
                 // The buffer is always 4 bytes, whatever user_nv.Length is.
-                user_out.TrueValue = new byte[4];
+                user_out.TrueValue = new byte[UCPTlogic.USER_SIZE];
                 dp_editor.GetNewDPValue( ref user_out.TrueValue );
                 m_Parent.cpLogic[m_id].UserOutput = user_out;
                 
@@ -268,7 +268,7 @@ namespace FT6DOP4DI_XP.DevicePlugIn.Forms
             FDPEditor dp_editor = new FDPEditor( user_nv.SnvtId, user_nv.Length, user_out.FalseValue );
             if( dp_editor.ShowDialog() == DialogResult.OK )
             {
-                user_out.FalseValue = new byte[4];
+                user_out.FalseValue = new byte[UCPTlogic.USER_SIZE];
                 dp_editor.GetNewDPValue( ref user_out.FalseValue );
                 m_Parent.cpLogic[m_id].UserOutput = user_out;
                 

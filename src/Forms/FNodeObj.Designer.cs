@@ -546,7 +546,7 @@ namespace FT6DOP4DI_XP.DevicePlugIn.Forms
 
                 m_Parent.cpNode.MsgEnabled = ceEnableMsg.Checked;
                 m_Parent.cpNode.MsgCode = (byte)seMsgCode.Value;
-                for (int i = 0; i < 4; i++)
+                for (int i = 0; i < UCPTmsgGroup.NUM_GROUP; i++)
                     m_Parent.cpMsgGroup.SetMsgGroup(i, Utility.GetByteFromText(teMsgGroup, i, '-'));
 
                 m_Parent.cpNode.WTScheduleEnabled = ceEnableWT.Checked;
