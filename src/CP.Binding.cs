@@ -10,26 +10,26 @@ namespace FT6DOP4DI_XP.DevicePlugIn
       /// Binds the property to the occurrence-th CP (0 the first) with that type index on the
       /// object.
       /// </summary>
-      protected void InitializeCP(LcaSystem system, LcaLonMarkObject obj, System.Boolean load, System.Int32 index, System.Int32 lenght, System.Int32 occurrence)
+      protected void InitializeCP(LcaSystem system, LcaLonMarkObject obj, System.Boolean load, System.Int32 index, System.Int32 length, System.Int32 occurrence)
       {
-         Bind(system, FindDataPoint(obj.ConfigProperties, obj.ProgrammaticName, index, occurrence), load, lenght);
+         Bind(system, FindDataPoint(obj.ConfigProperties, obj.ProgrammaticName, index, occurrence), load, length);
       }
 
       /// <summary>
       /// Binds the property to the CP with that type index on the named network variable of the
       /// object.
       /// </summary>
-      protected void InitializeCP(LcaSystem system, LcaLonMarkObject obj, string nv_name, System.Boolean load, System.Int32 index, System.Int32 lenght)
+      protected void InitializeCP(LcaSystem system, LcaLonMarkObject obj, string nv_name, System.Boolean load, System.Int32 index, System.Int32 length)
       {
          LcaNetworkVariable nv = obj.NetworkVariables.ItemByProgrammaticName(nv_name);
-         Bind(system, FindDataPoint(nv.ConfigProperties, obj.ProgrammaticName + " " + nv_name, index, 0), load, lenght);
+         Bind(system, FindDataPoint(nv.ConfigProperties, obj.ProgrammaticName + " " + nv_name, index, 0), load, length);
       }
 
-      private void Bind(LcaSystem system, LcaDataPoint dp, System.Boolean load, System.Int32 lenght)
+      private void Bind(LcaSystem system, LcaDataPoint dp, System.Boolean load, System.Int32 length)
       {
          m_dp = dp;
          m_err = system.Error;
-         m_cp_lenght = lenght;
+         m_cp_length = length;
          if (load)
             Load(null);
       }

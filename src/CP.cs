@@ -22,7 +22,7 @@ namespace FT6DOP4DI_XP.DevicePlugIn
 
       protected System.Boolean           m_initialized;
 
-      protected System.Int32             m_cp_lenght;
+      protected System.Int32             m_cp_length;
 
       public abstract void Load(byte[] ba);
       public abstract bool Save();
@@ -30,9 +30,9 @@ namespace FT6DOP4DI_XP.DevicePlugIn
       /// <summary>
       /// This overload passes 0 as the last argument to the full InitializeCP overload.
       /// </summary>
-      protected void InitializeCP(LcaSystem system, LcaLonMarkObject obj, System.Boolean load, System.Int32 index, System.Int32 lenght)
+      protected void InitializeCP(LcaSystem system, LcaLonMarkObject obj, System.Boolean load, System.Int32 index, System.Int32 length)
       {
-         InitializeCP(system, obj, load, index, lenght, 0);
+         InitializeCP(system, obj, load, index, length, 0);
       }
 
       /// <summary>
@@ -83,7 +83,7 @@ namespace FT6DOP4DI_XP.DevicePlugIn
       /// Returns a copy of the data point's current raw value, so callers can change it without
       /// touching the data point.
       /// </summary>
-      public virtual byte[] GetRowBytes()
+      public virtual byte[] GetRawBytes()
       {
          System.Array data = (System.Array)m_dp.RawValue;
          byte[] ba = new byte[data.Length];
@@ -98,7 +98,7 @@ namespace FT6DOP4DI_XP.DevicePlugIn
       /// </summary>
       public virtual int CPLength
       {
-          get { return m_cp_lenght; }
+          get { return m_cp_length; }
           set { }
       }
 
@@ -254,7 +254,7 @@ namespace FT6DOP4DI_XP.DevicePlugIn
         {
             if( m_save )
             {
-                byte[] ba = new byte[m_cp_lenght];
+                byte[] ba = new byte[m_cp_length];
                 // The decimal is turned into bytes by a cast, which drops any fraction. For
                 // example, 30.05 is stored as 300 and becomes 0x01 0x2C.
                 ba[0] = (byte)(m_value*10/256);
@@ -321,7 +321,7 @@ namespace FT6DOP4DI_XP.DevicePlugIn
         {
             if( m_save )
             {
-                byte[] ba = new byte[m_cp_lenght];
+                byte[] ba = new byte[m_cp_length];
                 ba[0] = (byte)(m_value*10/256);
                 ba[1] = (byte)((m_value*10) % 256);
 
@@ -392,7 +392,7 @@ namespace FT6DOP4DI_XP.DevicePlugIn
         {
             if( m_save )
             {
-                byte[] ba = new byte[m_cp_lenght];
+                byte[] ba = new byte[m_cp_length];
                 ba[0] = (byte)(m_value.Year/256);
                 ba[1] = (byte)(m_value.Year%256);
                 ba[2] = (byte)(m_value.Month);
@@ -421,7 +421,7 @@ namespace FT6DOP4DI_XP.DevicePlugIn
 
 
     /// <summary>
-    /// Holds a UTF-8 text of up to m_cp_lenght bytes. On saving, the unused bytes stay zero.
+    /// Holds a UTF-8 text of up to m_cp_length bytes. On saving, the unused bytes stay zero.
     /// </summary>
     public class SCPTlocation : CP
     {
@@ -454,7 +454,7 @@ namespace FT6DOP4DI_XP.DevicePlugIn
         {
             if( m_save)
             {
-                byte[] ba = new byte[m_cp_lenght];
+                byte[] ba = new byte[m_cp_length];
                 byte[] ba_in;
 
                 System.Text.UTF8Encoding coder = new System.Text.UTF8Encoding();
@@ -475,7 +475,7 @@ namespace FT6DOP4DI_XP.DevicePlugIn
          // A value whose UTF-8 form is as long as the buffer or longer is ignored without any
          // error, which leaves room for at least one zero byte.
          set { if( String.Compare(m_value, value) != 0)
-                 if (System.Text.Encoding.UTF8.GetByteCount(value) < m_cp_lenght)
+                 if (System.Text.Encoding.UTF8.GetByteCount(value) < m_cp_length)
                  { 
                     m_value = value;
                     m_save = true;
@@ -517,7 +517,7 @@ namespace FT6DOP4DI_XP.DevicePlugIn
         {
             if( m_save )
             {
-                byte[] ba = new byte[m_cp_lenght];
+                byte[] ba = new byte[m_cp_length];
                 ba[0] = (byte)(m_value/256);
                 ba[1] = (byte)(m_value%256);
 
@@ -605,7 +605,7 @@ namespace FT6DOP4DI_XP.DevicePlugIn
         {
             if( m_save )
             {
-                byte[] ba = new byte[m_cp_lenght];
+                byte[] ba = new byte[m_cp_length];
 
                 ba[0] = (byte)(m_MsgEnabled ? 1 : 0);
                 ba[1] = m_MsgCode;
@@ -739,7 +739,7 @@ namespace FT6DOP4DI_XP.DevicePlugIn
         {
             if( m_save )
             {
-                byte[] ba = new byte[m_cp_lenght];
+                byte[] ba = new byte[m_cp_length];
 
                 for(int i=0; i<NUM_GROUP; i++)
                    ba[i] = m_MsgGroup[i];

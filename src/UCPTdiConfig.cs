@@ -200,7 +200,7 @@ namespace FT6DOP4DI_XP.DevicePlugIn
         {
             if (m_save == true)
             {
-                byte[] tmp = new byte[m_cp_lenght];
+                byte[] tmp = new byte[m_cp_length];
 
                 tmp[0x00] = m_DIType;
                 // The decimal is multiplied back to tenths before splitting; 30.0 gives 300,

@@ -162,7 +162,7 @@ namespace FT6DOP4DI_XP.DevicePlugIn
         {            
             if(m_save)
             {
-                byte[] ba = new byte[m_cp_lenght];
+                byte[] ba = new byte[m_cp_length];
 
                 ba[0] = m_ToggleCmd.Edge;
                 ba[1] = m_ToggleCmd.OutputMask;

@@ -58,7 +58,7 @@ namespace FT6DOP4DI_XP.DevicePlugIn
         {
             if (m_save == true)
             {
-                byte[] tmp = new byte[m_cp_lenght];
+                byte[] tmp = new byte[m_cp_length];
                 tmp[0] = (byte)(m_SwitchOn ? 1 : 0);
                 tmp[1] = (byte)(m_SwitchOff ? 1 : 0);
                 tmp[2] = (byte)((m_SwitchOnDelay * 10) / 256);

@@ -55,7 +55,7 @@ namespace FT6DOP4DI_XP.DevicePlugIn
         {
             if (m_save == true)
             {
-                byte[] tmp = new byte[m_cp_lenght];
+                byte[] tmp = new byte[m_cp_length];
                 tmp[0] = (byte)(m_SwitchOn ? 1 : 0);
                 tmp[1] = (byte)(m_SwitchOff ? 1 : 0);
                 // Scaled back to tenths before splitting into bytes; 60.0 becomes 600, written as

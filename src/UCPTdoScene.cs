@@ -72,7 +72,7 @@ namespace FT6DOP4DI_XP.DevicePlugIn
         {
             if (m_save == true)
             {
-                byte[] tmp = new byte[m_cp_lenght];
+                byte[] tmp = new byte[m_cp_length];
                 for (int i = 0; i < NUM_SCENE; i++)
                 {
                     tmp[i * 6 + 0] = (byte)(m_Scene[i].LearnEnabled ? 1 : 0);

@@ -202,7 +202,7 @@ namespace FT6DOP4DI_XP.DevicePlugIn
             if (m_save)
             {
                 // prepare byte array with the device configuration
-                byte[] ba = new byte[m_cp_lenght];
+                byte[] ba = new byte[m_cp_length];
 
                 ba[0] = m_Function;
 

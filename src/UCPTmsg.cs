@@ -60,7 +60,7 @@ namespace FT6DOP4DI_XP.DevicePlugIn
         {
             if (m_save == true)
             {
-                byte[] tmp = new byte[m_cp_lenght];
+                byte[] tmp = new byte[m_cp_length];
                 tmp[0] = m_MsgCode;
                 // Inverse of the split in Load; the setter's clamp to 0..65535 keeps both halves
                 // within a byte.

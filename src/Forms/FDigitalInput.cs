@@ -31,9 +31,9 @@ namespace FT6DOP4DI_XP.DevicePlugIn.Forms
       // being DI[i].
       for (int i = 0; i < 4; i++)
       {
-        LcaLonMarkObject lf = m_Parent.m_device.Interface.LonMarkObjects.ItemByProgrammaticName(String.Format("{0}[{1}]", "DI", i));
+        LcaLonMarkObject di = m_Parent.m_device.Interface.LonMarkObjects.ItemByProgrammaticName(String.Format("{0}[{1}]", "DI", i));
 
-        cbUserIndex.Properties.Items.Add(lf.Name);
+        cbUserIndex.Properties.Items.Add(di.Name);
       }
     }
 

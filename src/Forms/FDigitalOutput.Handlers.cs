@@ -18,62 +18,62 @@ namespace FT6DOP4DI_XP.DevicePlugIn.Forms {
 				{
 					// The command values are read, edited and assigned back; the final assignment
 					// is what stores the change, so it must not be dropped.
-					UCPTdoCommand.Toggle par = m_Parent.cpDOCommand[m_id].ToggleCmd;
-					par.Edge = Utility.GetComboBoxFunction(cbEdge_Tgl);
-					par.DisableInsideWT = ceInsideWT_Tgl.Checked;
-					par.DisableOutsideWT = ceOutsideWT_Tgl.Checked;
-					par.SyncOutputs = ceSyncOutput.Checked;
+					UCPTdoCommand.Toggle toggleCmd = m_Parent.cpDOCommand[m_id].ToggleCmd;
+					toggleCmd.Edge = Utility.GetComboBoxFunction(cbEdge_Tgl);
+					toggleCmd.DisableInsideWT = ceInsideWT_Tgl.Checked;
+					toggleCmd.DisableOutsideWT = ceOutsideWT_Tgl.Checked;
+					toggleCmd.SyncOutputs = ceSyncOutput.Checked;
 					// The mask is cleared first and rebuilt from the check boxes, one bit per
 					// output: DO1 is bit 0 (0x01) through DO6 at bit 5 (0x20). DO1 and DO3 checked
 					// give 0x05.
-					par.OutputMask = 0;
-					if( ceMaskDO1_Tgl.Checked ) par.OutputMask |= 0x01;
-					if( ceMaskDO2_Tgl.Checked ) par.OutputMask |= 0x02;
-					if( ceMaskDO3_Tgl.Checked ) par.OutputMask |= 0x04;
-					if( ceMaskDO4_Tgl.Checked ) par.OutputMask |= 0x08;
-					if( ceMaskDO5_Tgl.Checked ) par.OutputMask |= 0x10;
-					if( ceMaskDO6_Tgl.Checked ) par.OutputMask |= 0x20;
-					m_Parent.cpDOCommand[m_id].ToggleCmd = par;
+					toggleCmd.OutputMask = 0;
+					if( ceMaskDO1_Tgl.Checked ) toggleCmd.OutputMask |= 0x01;
+					if( ceMaskDO2_Tgl.Checked ) toggleCmd.OutputMask |= 0x02;
+					if( ceMaskDO3_Tgl.Checked ) toggleCmd.OutputMask |= 0x04;
+					if( ceMaskDO4_Tgl.Checked ) toggleCmd.OutputMask |= 0x08;
+					if( ceMaskDO5_Tgl.Checked ) toggleCmd.OutputMask |= 0x10;
+					if( ceMaskDO6_Tgl.Checked ) toggleCmd.OutputMask |= 0x20;
+					m_Parent.cpDOCommand[m_id].ToggleCmd = toggleCmd;
 
-					UCPTdoCommand.OnOff par1 = m_Parent.cpDOCommand[m_id].OnCmd;
-					par1.Edge = Utility.GetComboBoxFunction(cbEdge_On);
-					par1.DisableInsideWT = ceInsideWT_On.Checked;
-					par1.DisableOutsideWT = ceOutsideWT_On.Checked;
-					par1.OutputMask = 0;
-					if( ceMaskDO1_On.Checked ) par1.OutputMask |= 0x01;
-					if( ceMaskDO2_On.Checked ) par1.OutputMask |= 0x02;
-					if( ceMaskDO3_On.Checked ) par1.OutputMask |= 0x04;
-					if( ceMaskDO4_On.Checked ) par1.OutputMask |= 0x08;
-					if( ceMaskDO5_On.Checked ) par1.OutputMask |= 0x10;
-					if( ceMaskDO6_On.Checked ) par1.OutputMask |= 0x20;
-					m_Parent.cpDOCommand[m_id].OnCmd = par1;
+					UCPTdoCommand.OnOff onCmd = m_Parent.cpDOCommand[m_id].OnCmd;
+					onCmd.Edge = Utility.GetComboBoxFunction(cbEdge_On);
+					onCmd.DisableInsideWT = ceInsideWT_On.Checked;
+					onCmd.DisableOutsideWT = ceOutsideWT_On.Checked;
+					onCmd.OutputMask = 0;
+					if( ceMaskDO1_On.Checked ) onCmd.OutputMask |= 0x01;
+					if( ceMaskDO2_On.Checked ) onCmd.OutputMask |= 0x02;
+					if( ceMaskDO3_On.Checked ) onCmd.OutputMask |= 0x04;
+					if( ceMaskDO4_On.Checked ) onCmd.OutputMask |= 0x08;
+					if( ceMaskDO5_On.Checked ) onCmd.OutputMask |= 0x10;
+					if( ceMaskDO6_On.Checked ) onCmd.OutputMask |= 0x20;
+					m_Parent.cpDOCommand[m_id].OnCmd = onCmd;
 
-					UCPTdoCommand.OnOff par2 = m_Parent.cpDOCommand[m_id].OffCmd;
-					par2.Edge = Utility.GetComboBoxFunction(cbEdge_Off);
-					par2.DisableInsideWT = ceInsideWT_Off.Checked;
-					par2.DisableOutsideWT = ceOutsideWT_Off.Checked;
-					par2.OutputMask = 0;
-					if( ceMaskDO1_Off.Checked ) par2.OutputMask |= 0x01;
-					if( ceMaskDO2_Off.Checked ) par2.OutputMask |= 0x02;
-					if( ceMaskDO3_Off.Checked ) par2.OutputMask |= 0x04;
-					if( ceMaskDO4_Off.Checked ) par2.OutputMask |= 0x08;
-					if( ceMaskDO5_Off.Checked ) par2.OutputMask |= 0x10;
-					if( ceMaskDO6_Off.Checked ) par2.OutputMask |= 0x20;
-					m_Parent.cpDOCommand[m_id].OffCmd = par2;
+					UCPTdoCommand.OnOff offCmd = m_Parent.cpDOCommand[m_id].OffCmd;
+					offCmd.Edge = Utility.GetComboBoxFunction(cbEdge_Off);
+					offCmd.DisableInsideWT = ceInsideWT_Off.Checked;
+					offCmd.DisableOutsideWT = ceOutsideWT_Off.Checked;
+					offCmd.OutputMask = 0;
+					if( ceMaskDO1_Off.Checked ) offCmd.OutputMask |= 0x01;
+					if( ceMaskDO2_Off.Checked ) offCmd.OutputMask |= 0x02;
+					if( ceMaskDO3_Off.Checked ) offCmd.OutputMask |= 0x04;
+					if( ceMaskDO4_Off.Checked ) offCmd.OutputMask |= 0x08;
+					if( ceMaskDO5_Off.Checked ) offCmd.OutputMask |= 0x10;
+					if( ceMaskDO6_Off.Checked ) offCmd.OutputMask |= 0x20;
+					m_Parent.cpDOCommand[m_id].OffCmd = offCmd;
 
 					// The set command has no edge setting, only the inside and outside flags and
 					// the mask.
-					UCPTdoCommand.Set par3 = m_Parent.cpDOCommand[m_id].SetCmd;
-					par3.DisableInsideWT = ceInsideWT_Set.Checked;
-					par3.DisableOutsideWT = ceOutsideWT_Set.Checked;
-					par3.OutputMask = 0;
-					if( ceMaskDO1_Set.Checked ) par3.OutputMask |= 0x01;
-					if( ceMaskDO2_Set.Checked ) par3.OutputMask |= 0x02;
-					if( ceMaskDO3_Set.Checked ) par3.OutputMask |= 0x04;
-					if( ceMaskDO4_Set.Checked ) par3.OutputMask |= 0x08;
-					if( ceMaskDO5_Set.Checked ) par3.OutputMask |= 0x10;
-					if( ceMaskDO6_Set.Checked ) par3.OutputMask |= 0x20;
-					m_Parent.cpDOCommand[m_id].SetCmd = par3;
+					UCPTdoCommand.Set setCmd = m_Parent.cpDOCommand[m_id].SetCmd;
+					setCmd.DisableInsideWT = ceInsideWT_Set.Checked;
+					setCmd.DisableOutsideWT = ceOutsideWT_Set.Checked;
+					setCmd.OutputMask = 0;
+					if( ceMaskDO1_Set.Checked ) setCmd.OutputMask |= 0x01;
+					if( ceMaskDO2_Set.Checked ) setCmd.OutputMask |= 0x02;
+					if( ceMaskDO3_Set.Checked ) setCmd.OutputMask |= 0x04;
+					if( ceMaskDO4_Set.Checked ) setCmd.OutputMask |= 0x08;
+					if( ceMaskDO5_Set.Checked ) setCmd.OutputMask |= 0x10;
+					if( ceMaskDO6_Set.Checked ) setCmd.OutputMask |= 0x20;
+					m_Parent.cpDOCommand[m_id].SetCmd = setCmd;
 				}
 			}
 		}

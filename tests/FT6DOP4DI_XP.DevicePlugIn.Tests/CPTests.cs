@@ -67,7 +67,7 @@ namespace FT6DOP4DI_XP.DevicePlugIn.Tests
             Bytes(hex).CopyTo(ba, 0);
             cp.Load(ba);
             Assert.False(cp.Save());
-            Assert.Equal(ba, Make(new LcaSystem(db), kind).GetRowBytes());
+            Assert.Equal(ba, Make(new LcaSystem(db), kind).GetRawBytes());
         }
 
         [Fact]
@@ -92,7 +92,7 @@ namespace FT6DOP4DI_XP.DevicePlugIn.Tests
                 set(cases[i, 0]);
                 Assert.Equal(cases[i, 1], get());
                 cp.Save();
-                byte[] ba = cp.GetRowBytes();
+                byte[] ba = cp.GetRawBytes();
                 Assert.Equal((int)cases[i, 2], ba[offset] * 256 + ba[offset + 1]);
             }
         }
@@ -127,10 +127,10 @@ namespace FT6DOP4DI_XP.DevicePlugIn.Tests
             // The hysteresis is one byte of half units: 0 to 127.5.
             lux.Hysteresis = 200;
             lux.Save();
-            Assert.Equal(255, lux.GetRowBytes()[6]);
+            Assert.Equal(255, lux.GetRawBytes()[6]);
             lux.Hysteresis = -1;
             lux.Save();
-            Assert.Equal(0, lux.GetRowBytes()[6]);
+            Assert.Equal(0, lux.GetRawBytes()[6]);
         }
 
         // Each output struct comes as a copy with its own arrays: a value changed on it is saved
@@ -146,7 +146,7 @@ namespace FT6DOP4DI_XP.DevicePlugIn.Tests
             UCPTdiConfig.UserOut uo = di.UserOutput; uo.OffValue[3] = 7; di.UserOutput = uo;
             Assert.True(di.NeedToSave());
             di.Save();
-            Assert.Equal(new byte[] { 1, 7 }, new[] { di.GetRowBytes()[7], di.GetRowBytes()[0x13] });
+            Assert.Equal(new byte[] { 1, 7 }, new[] { di.GetRawBytes()[7], di.GetRawBytes()[0x13] });
 
             UCPTlogic logic = new UCPTlogic(s, TestDevice.Obj(s, "Logic[0]"), true);
             UCPTlogic.SwitchOut lso = logic.SwitchOutput; lso.FalseValue[0] = 200; logic.SwitchOutput = lso;
@@ -155,7 +155,7 @@ namespace FT6DOP4DI_XP.DevicePlugIn.Tests
             UCPTlogic.UserOut luo = logic.UserOutput; luo.TrueValue[2] = 9; logic.UserOutput = luo;
             Assert.True(logic.NeedToSave());
             logic.Save();
-            Assert.Equal(new byte[] { 200, 9 }, new[] { logic.GetRowBytes()[14], logic.GetRowBytes()[18] });
+            Assert.Equal(new byte[] { 200, 9 }, new[] { logic.GetRawBytes()[14], logic.GetRawBytes()[18] });
         }
 
         // A flag set through its property lands on its bit; the reserved bits read stay.
@@ -169,7 +169,7 @@ namespace FT6DOP4DI_XP.DevicePlugIn.Tests
             UCPTdiConfig.WorkTime wt = di.InsideWT; wt.DisableSwitch = true; wt.DisableOffDelay = true; di.InsideWT = wt;
             wt = di.OutsideWT; wt.DisableMsg = true; di.OutsideWT = wt;
             di.Save();
-            Assert.Equal(new byte[] { 0x8F, 0x25 }, new ArraySegment<byte>(di.GetRowBytes(), 0x19, 2));
+            Assert.Equal(new byte[] { 0x8F, 0x25 }, new ArraySegment<byte>(di.GetRawBytes(), 0x19, 2));
 
             UCPTdoCommand cmd = new UCPTdoCommand(s, TestDevice.Obj(s, "DO[0]"), true);
             ba = new byte[12]; ba[3] = 0x3F; ba[11] = 0x01;
@@ -177,8 +177,8 @@ namespace FT6DOP4DI_XP.DevicePlugIn.Tests
             UCPTdoCommand.Toggle toggle = cmd.ToggleCmd; toggle.DisableInsideWT = true; cmd.ToggleCmd = toggle;
             UCPTdoCommand.Set set = cmd.SetCmd; set.DisableOutsideWT = true; cmd.SetCmd = set;
             cmd.Save();
-            Assert.Equal(0xBF, cmd.GetRowBytes()[3]);
-            Assert.Equal(0x41, cmd.GetRowBytes()[11]);
+            Assert.Equal(0xBF, cmd.GetRawBytes()[3]);
+            Assert.Equal(0x41, cmd.GetRawBytes()[11]);
 
             UCPTdoConfig cfg = new UCPTdoConfig(s, TestDevice.Obj(s, "DO[0]"), true);
             ba = new byte[24]; ba[11] = 0x03; ba[13] = 0x01;
@@ -186,8 +186,8 @@ namespace FT6DOP4DI_XP.DevicePlugIn.Tests
             UCPTdoConfig.WorkTime dwt = cfg.InsideWT; dwt.DisableScene = true; cfg.InsideWT = dwt;
             dwt = cfg.OutsideWT; dwt.DisableOccupLux = true; cfg.OutsideWT = dwt;
             cfg.Save();
-            Assert.Equal(0x83, cfg.GetRowBytes()[11]);
-            Assert.Equal(0x05, cfg.GetRowBytes()[13]);
+            Assert.Equal(0x83, cfg.GetRawBytes()[11]);
+            Assert.Equal(0x05, cfg.GetRawBytes()[13]);
 
             UCPTlogic logic = new UCPTlogic(s, TestDevice.Obj(s, "Logic[0]"), true);
             ba = new byte[36]; ba[29] = 0x0F; ba[30] = 0x0A;
@@ -195,7 +195,7 @@ namespace FT6DOP4DI_XP.DevicePlugIn.Tests
             UCPTlogic.WorkTime lwt = logic.InsideWT; lwt.DisableLogic = true; logic.InsideWT = lwt;
             lwt = logic.OutsideWT; lwt.DisableOffDelay = true; logic.OutsideWT = lwt;
             logic.Save();
-            Assert.Equal(new byte[] { 0x8F, 0x1A }, new ArraySegment<byte>(logic.GetRowBytes(), 29, 2));
+            Assert.Equal(new byte[] { 0x8F, 0x1A }, new ArraySegment<byte>(logic.GetRawBytes(), 29, 2));
         }
 
         [Fact]
@@ -206,7 +206,7 @@ namespace FT6DOP4DI_XP.DevicePlugIn.Tests
             Assert.Equal(new DateTime(2002, 1, 1), date.Value);
             Assert.True(date.NeedToSave());
             date.Save();
-            Assert.Equal(Bytes("07D20101000000"), date.GetRowBytes());
+            Assert.Equal(Bytes("07D20101000000"), date.GetRawBytes());
         }
 
         [Fact]
@@ -258,7 +258,7 @@ namespace FT6DOP4DI_XP.DevicePlugIn.Tests
         {
             public WrongLength(LcaSystem s) { InitializeCP(s, TestDevice.Obj(s, "NodeObject"), "nvoStatus", false, 49, 3); }
             public override void Load(byte[] ba) { }
-            public override bool Save() { return WriteCP(new byte[m_cp_lenght]); }
+            public override bool Save() { return WriteCP(new byte[m_cp_length]); }
         }
 
         [Fact]
