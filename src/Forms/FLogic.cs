@@ -8,7 +8,7 @@ namespace FT6DOP4DI_XP.DevicePlugIn.Forms
     public partial class FLogic : FTemplate
     {
         /// <summary>
-        /// Echelon LNS network variable; null until something assigns it.
+        /// The block's nvoLogicUser network variable; InitControls sets it.
         /// </summary>
         private LcaNetworkVariable user_nv;
 
